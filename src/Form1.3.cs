@@ -10,8 +10,6 @@ namespace testabc
         /// Each of these holds the rank of the item whose detail view is open, or -1 when none is
         /// open; the ValueChanged handlers rely on -1 to mean "free to re-lay out".
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
         private int word_label_clicked = -1;
         private int hashtag_label_clicked = -1;
         private int user_label_clicked = -1;
