@@ -370,14 +370,14 @@ namespace testabc {
 		/// </summary>
 		private void closeWordClickedLabel_Click(object sender, System.EventArgs e)
 		{
-			closeWordClickedLabel.Visible = false;
-			rankWordClickedLabel.Visible = false;
-			usesWordClickedLabel.Visible = false;
-			wordClickedLabel.Visible = false;
 			// Setting -1 means no word is selected. After this, the spinner and apply handlers
 			// only hide the word tweet labels and never reshow them, until another word is
 			// clicked.
 			word_label_clicked = -1;
+			closeWordClickedLabel.Visible = false;
+			rankWordClickedLabel.Visible = false;
+			usesWordClickedLabel.Visible = false;
+			wordClickedLabel.Visible = false;
 			this.Refresh ();
 			// The ranked list is shown again before the sampled posts are hidden, so the panel
 			// always has one set of labels to show.
@@ -386,36 +386,36 @@ namespace testabc {
 		}
 		private void closeHashtagClickedLabel_Click(object sender, System.EventArgs e)
 		{
+			// -1 stops later spinner or apply events from bringing back the hashtag tweet labels.
+			hashtag_label_clicked = -1;
 			closeHashtagClickedLabel.Visible = false;
 			rankHashtagClickedLabel.Visible = false;
 			usesHashtagClickedLabel.Visible = false;
 			hashtagClickedLabel.Visible = false;
-			// -1 stops later spinner or apply events from bringing back the hashtag tweet labels.
-			hashtag_label_clicked = -1;
 			this.Refresh ();
 			this.ShowHashtagLabels ();
 			this.HideAllHashtagTweetLabels ();
 		}
 		private void closeUserClickedLabel_Click(object sender, System.EventArgs e)
 		{
+			// -1 stops later spinner or apply events from bringing back the user tweet labels.
+			user_label_clicked = -1;
 			closeUserClickedLabel.Visible = false;
 			rankUserClickedLabel.Visible = false;
 			usesUserClickedLabel.Visible = false;
 			userClickedLabel.Visible = false;
-			// -1 stops later spinner or apply events from bringing back the user tweet labels.
-			user_label_clicked = -1;
 			this.Refresh ();
 			this.ShowUserLabels ();
 			this.HideAllUserTweetLabels ();
 		}
 		private void closeMentionClickedLabel_Click(object sender, System.EventArgs e)
 		{
+			// -1 stops later spinner or apply events from bringing back the mention tweet labels.
+			mention_label_clicked = -1;
 			closeMentionClickedLabel.Visible = false;
 			rankMentionClickedLabel.Visible = false;
 			usesMentionClickedLabel.Visible = false;
 			mentionClickedLabel.Visible = false;
-			// -1 stops later spinner or apply events from bringing back the mention tweet labels.
-			mention_label_clicked = -1;
 			this.Refresh ();
 			this.ShowMentionLabels ();
 			this.HideAllMentionTweetLabels ();
