@@ -375,7 +375,7 @@ namespace testabc
                 e.Graphics.FillEllipse(Brushes.Red, 315, 40, 250, 250);
 
                 this.closeWordClickedLabel.Location = new System.Drawing.Point(380, 240);
-                wordClickedLabel.Text = "Word: " + topWord15Label.Text;
+                wordClickedLabel.Text = "Word: " + topWord14Label.Text;
                 wordClickedLabel.Location = new System.Drawing.Point(365, 100);
                 rankWordClickedLabel.Text = "Rank: 14";
                 rankWordClickedLabel.Location = new System.Drawing.Point(365, 133);
