@@ -26,6 +26,9 @@ namespace testabc.Tests
 
         public readonly Form1 Form;
 
+        /// <summary>The message boxes the form opened; each was closed at once.</summary>
+        public readonly MessageBoxes Boxes = new MessageBoxes();
+
         public RunningForm(string folder = null)
         {
             Environment.CurrentDirectory = folder ?? SampleFolder;
@@ -82,6 +85,7 @@ namespace testabc.Tests
         public void Dispose()
         {
             Form.Dispose();
+            Boxes.Dispose();
         }
     }
 

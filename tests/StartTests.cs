@@ -21,7 +21,8 @@ namespace testabc.Tests
                                text("topUser1Label"), text("topMentions1Label"), text("topRT1Label"), text("topFavorite1Label") };
                 form.Close();
             };
-            Application.Run(form);
+            using (new MessageBoxes())
+                Application.Run(form);
 
             Assert.Equal(Sample.Lines("information.txt").Take(2), seen.Take(2));
             Assert.Equal(new[] { "words.txt", "hashtags.txt", "users.txt", "mentions.txt" }.Select(f => Sample.Ranking(f)[0].Key),
@@ -39,11 +40,10 @@ namespace testabc.Tests
                 if (Path.GetFileName(file) != "words.txt")
                     File.Copy(file, Path.Combine(folder, "Data", Path.GetFileName(file)));
 
-            using (var boxes = new MessageBoxes())
             using (var app = new RunningForm(folder))
             {
-                Assert.Single(boxes.Messages);
-                Assert.StartsWith("Can't open words file", boxes.Messages[0]);
+                Assert.Single(app.Boxes.Messages);
+                Assert.StartsWith("Can't open words file", app.Boxes.Messages[0]);
                 Assert.True(app.Form.IsDisposed || !app.Form.Visible);
             }
             Directory.Delete(folder, true);
