@@ -287,10 +287,10 @@ namespace testabc {
         /// myDoc. If the fetch fails, the form is closed.
         /// </summary>
         private void topWord1Label_Click(object sender, EventArgs e) {
-            HideAllWordLabels();
             // Set before Refresh below, so the repaint that Refresh forces already sees which word
             // is selected.
             word_label_clicked = 1;
+            HideAllWordLabels();
             tweet[] arr = new tweet[15];
             // A false result closes the whole form. Close does not return early, so the remaining
             // lines of this handler still run against whatever myDoc holds.
@@ -310,8 +310,8 @@ namespace testabc {
             ShowAllWordTweetLabels();
         }
         private void topWord2Label_Click(object sender, EventArgs e) {
-            HideAllWordLabels();
             word_label_clicked = 2;
+            HideAllWordLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord2Label.Text)) Close();
             arr = myDoc.Word_Display_Tweets;
@@ -321,8 +321,8 @@ namespace testabc {
             ShowAllWordTweetLabels();
         }
         private void topWord3Label_Click(object sender, EventArgs e) {
-            HideAllWordLabels();
             word_label_clicked = 3;
+            HideAllWordLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord3Label.Text)) Close();
             arr = myDoc.Word_Display_Tweets;
@@ -332,8 +332,8 @@ namespace testabc {
             ShowAllWordTweetLabels();
         }
         private void topWord4Label_Click(object sender, EventArgs e) {
-            HideAllWordLabels();
             word_label_clicked = 4;
+            HideAllWordLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord4Label.Text)) Close();
             arr = myDoc.Word_Display_Tweets;
@@ -343,8 +343,8 @@ namespace testabc {
             ShowAllWordTweetLabels();
         }
         private void topWord5Label_Click(object sender, EventArgs e) {
-            HideAllWordLabels();
             word_label_clicked = 5;
+            HideAllWordLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord5Label.Text)) Close();
             arr = myDoc.Word_Display_Tweets;
@@ -354,8 +354,8 @@ namespace testabc {
             ShowAllWordTweetLabels();
         }
         private void topWord6Label_Click(object sender, EventArgs e) {
-            HideAllWordLabels();
             word_label_clicked = 6;
+            HideAllWordLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord6Label.Text)) Close();
             arr = myDoc.Word_Display_Tweets;
@@ -365,8 +365,8 @@ namespace testabc {
             ShowAllWordTweetLabels();
         }
         private void topWord7Label_Click(object sender, EventArgs e) {
-            HideAllWordLabels();
             word_label_clicked = 7;
+            HideAllWordLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord7Label.Text)) Close();
             arr = myDoc.Word_Display_Tweets;
@@ -376,8 +376,8 @@ namespace testabc {
             ShowAllWordTweetLabels();
         }
         private void topWord8Label_Click(object sender, EventArgs e) {
-            HideAllWordLabels();
             word_label_clicked = 8;
+            HideAllWordLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord8Label.Text)) Close();
             arr = myDoc.Word_Display_Tweets;
@@ -387,8 +387,8 @@ namespace testabc {
             ShowAllWordTweetLabels();
         }
         private void topWord9Label_Click(object sender, EventArgs e) {
-            HideAllWordLabels();
             word_label_clicked = 9;
+            HideAllWordLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord9Label.Text)) Close();
             arr = myDoc.Word_Display_Tweets;
@@ -398,8 +398,8 @@ namespace testabc {
             ShowAllWordTweetLabels();
         }
         private void topWord10Label_Click(object sender, EventArgs e) {
-            HideAllWordLabels();
             word_label_clicked = 10;
+            HideAllWordLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord10Label.Text)) Close();
             arr = myDoc.Word_Display_Tweets;
@@ -409,8 +409,8 @@ namespace testabc {
             ShowAllWordTweetLabels();
         }
         private void topWord11Label_Click(object sender, EventArgs e) {
-            HideAllWordLabels();
             word_label_clicked = 11;
+            HideAllWordLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord11Label.Text)) Close();
             arr = myDoc.Word_Display_Tweets;
@@ -420,8 +420,8 @@ namespace testabc {
             ShowAllWordTweetLabels();
         }
         private void topWord12Label_Click(object sender, EventArgs e) {
-            HideAllWordLabels();
             word_label_clicked = 12;
+            HideAllWordLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord12Label.Text)) Close();
             arr = myDoc.Word_Display_Tweets;
@@ -431,8 +431,8 @@ namespace testabc {
             ShowAllWordTweetLabels();
         }
         private void topWord13Label_Click(object sender, EventArgs e) {
-            HideAllWordLabels();
             word_label_clicked = 13;
+            HideAllWordLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord13Label.Text)) Close();
             arr = myDoc.Word_Display_Tweets;
@@ -442,8 +442,8 @@ namespace testabc {
             ShowAllWordTweetLabels();
         }
         private void topWord14Label_Click(object sender, EventArgs e) {
-            HideAllWordLabels();
             word_label_clicked = 14;
+            HideAllWordLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord14Label.Text)) Close();
             arr = myDoc.Word_Display_Tweets;
@@ -453,8 +453,8 @@ namespace testabc {
             ShowAllWordTweetLabels();
         }
         private void topWord15Label_Click(object sender, EventArgs e) {
-            HideAllWordLabels();
             word_label_clicked = 15;
+            HideAllWordLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord15Label.Text)) Close();
             arr = myDoc.Word_Display_Tweets;
@@ -469,9 +469,9 @@ namespace testabc {
         /// to 15 differ only in the label and index.
         /// </summary>
         private void topHashtag1Label_Click(object sender, EventArgs e) {
-            HideAllHashtagLabels();
             // Recorded before Refresh, so the forced repaint draws with this hashtag selected.
             hashtag_label_clicked = 1;
+            HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
             // A false result closes the form, and the rest of this handler still runs afterwards.
             if (!myDoc.GetRandomHashtagTweets(topHashtag1Label.Text)) Close();
@@ -486,8 +486,8 @@ namespace testabc {
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag2Label_Click(object sender, EventArgs e) {
-            HideAllHashtagLabels();
             hashtag_label_clicked = 2;
+            HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag2Label.Text)) Close();
             arr = myDoc.Hashtag_Display_Tweets;
@@ -497,8 +497,8 @@ namespace testabc {
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag3Label_Click(object sender, EventArgs e) {
-            HideAllHashtagLabels();
             hashtag_label_clicked = 3;
+            HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag3Label.Text)) Close();
             arr = myDoc.Hashtag_Display_Tweets;
@@ -508,8 +508,8 @@ namespace testabc {
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag4Label_Click(object sender, EventArgs e) {
-            HideAllHashtagLabels();
             hashtag_label_clicked = 4;
+            HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag4Label.Text)) Close();
             arr = myDoc.Hashtag_Display_Tweets;
@@ -519,8 +519,8 @@ namespace testabc {
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag5Label_Click(object sender, EventArgs e) {
-            HideAllHashtagLabels();
             hashtag_label_clicked = 5;
+            HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag5Label.Text)) Close();
             arr = myDoc.Hashtag_Display_Tweets;
@@ -530,8 +530,8 @@ namespace testabc {
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag6Label_Click(object sender, EventArgs e) {
-            HideAllHashtagLabels();
             hashtag_label_clicked = 6;
+            HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag6Label.Text)) Close();
             arr = myDoc.Hashtag_Display_Tweets;
@@ -541,8 +541,8 @@ namespace testabc {
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag7Label_Click(object sender, EventArgs e) {
-            HideAllHashtagLabels();
             hashtag_label_clicked = 7;
+            HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag7Label.Text)) Close();
             arr = myDoc.Hashtag_Display_Tweets;
@@ -552,8 +552,8 @@ namespace testabc {
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag8Label_Click(object sender, EventArgs e) {
-            HideAllHashtagLabels();
             hashtag_label_clicked = 8;
+            HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag8Label.Text)) Close();
             arr = myDoc.Hashtag_Display_Tweets;
@@ -563,8 +563,8 @@ namespace testabc {
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag9Label_Click(object sender, EventArgs e) {
-            HideAllHashtagLabels();
             hashtag_label_clicked = 9;
+            HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag9Label.Text)) Close();
             arr = myDoc.Hashtag_Display_Tweets;
@@ -574,8 +574,8 @@ namespace testabc {
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag10Label_Click(object sender, EventArgs e) {
-            HideAllHashtagLabels();
             hashtag_label_clicked = 10;
+            HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag10Label.Text)) Close();
             arr = myDoc.Hashtag_Display_Tweets;
@@ -585,8 +585,8 @@ namespace testabc {
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag11Label_Click(object sender, EventArgs e) {
-            HideAllHashtagLabels();
             hashtag_label_clicked = 11;
+            HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag11Label.Text)) Close();
             arr = myDoc.Hashtag_Display_Tweets;
@@ -596,8 +596,8 @@ namespace testabc {
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag12Label_Click(object sender, EventArgs e) {
-            HideAllHashtagLabels();
             hashtag_label_clicked = 12;
+            HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag12Label.Text)) Close();
             arr = myDoc.Hashtag_Display_Tweets;
@@ -607,8 +607,8 @@ namespace testabc {
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag13Label_Click(object sender, EventArgs e) {
-            HideAllHashtagLabels();
             hashtag_label_clicked = 13;
+            HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
             // The return value of GetRandomHashtagTweets is not checked in this handler, so the
             // form stays open whatever it returns.
@@ -620,8 +620,8 @@ namespace testabc {
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag14Label_Click(object sender, EventArgs e) {
-            HideAllHashtagLabels();
             hashtag_label_clicked = 14;
+            HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag14Label.Text)) Close();
             arr = myDoc.Hashtag_Display_Tweets;
@@ -631,8 +631,8 @@ namespace testabc {
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag15Label_Click(object sender, EventArgs e) {
-            HideAllHashtagLabels();
             hashtag_label_clicked = 15;
+            HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag15Label.Text)) Close();
             arr = myDoc.Hashtag_Display_Tweets;

@@ -9,13 +9,13 @@ namespace testabc {
 		/// after it differ only in the label they read and the index they store.
 		/// </summary>
 		private void topMentions1Label_Click(object sender, System.EventArgs e) {
-			// Hides the ranked mention list before the sampled posts take its place, so the two
-			// never show at once.
-			HideAllMentionsLabels ();
 			// Stores which of the fifteen labels was clicked, from 1 to 15. The refresh button
 			// reads this to sample again for the same mention, and -1 means no mention is
 			// selected.
 			mention_label_clicked = 1;
+			// Hides the ranked mention list before the sampled posts take its place, so the two
+			// never show at once.
+			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
 			// Picks a new random sample of posts containing this label's text. A false return
 			// closes the form.
@@ -34,8 +34,8 @@ namespace testabc {
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions2Label_Click(object sender, System.EventArgs e) {
-			HideAllMentionsLabels ();
 			mention_label_clicked = 2;
+			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions2Label.Text)) this.Close ();
 			f = myDoc.Mention_Display_Tweets;
@@ -45,8 +45,8 @@ namespace testabc {
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions3Label_Click(object sender, System.EventArgs e) {
-			HideAllMentionsLabels ();
 			mention_label_clicked = 3;
+			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions3Label.Text)) this.Close ();
 			f = myDoc.Mention_Display_Tweets;
@@ -56,8 +56,8 @@ namespace testabc {
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions4Label_Click(object sender, System.EventArgs e) {
-			HideAllMentionsLabels ();
 			mention_label_clicked = 4;
+			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions4Label.Text)) this.Close ();
 			f = myDoc.Mention_Display_Tweets;
@@ -67,8 +67,8 @@ namespace testabc {
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions5Label_Click(object sender, System.EventArgs e) {
-			HideAllMentionsLabels ();
 			mention_label_clicked = 5;
+			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions5Label.Text)) this.Close ();
 			f = myDoc.Mention_Display_Tweets;
@@ -78,8 +78,8 @@ namespace testabc {
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions6Label_Click(object sender, System.EventArgs e) {
-			HideAllMentionsLabels ();
 			mention_label_clicked = 6;
+			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions6Label.Text)) this.Close ();
 			f = myDoc.Mention_Display_Tweets;
@@ -89,8 +89,8 @@ namespace testabc {
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions7Label_Click(object sender, System.EventArgs e) {
-			HideAllMentionsLabels ();
 			mention_label_clicked = 7;
+			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions7Label.Text)) this.Close ();
 			f = myDoc.Mention_Display_Tweets;
@@ -100,8 +100,8 @@ namespace testabc {
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions8Label_Click(object sender, System.EventArgs e) {
-			HideAllMentionsLabels ();
 			mention_label_clicked = 8;
+			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions8Label.Text)) this.Close ();
 			f = myDoc.Mention_Display_Tweets;
@@ -111,8 +111,8 @@ namespace testabc {
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions9Label_Click(object sender, System.EventArgs e) {
-			HideAllMentionsLabels ();
 			mention_label_clicked = 9;
+			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions9Label.Text)) this.Close ();
 			f = myDoc.Mention_Display_Tweets;
@@ -122,8 +122,8 @@ namespace testabc {
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions10Label_Click(object sender, System.EventArgs e) {
-			HideAllMentionsLabels ();
 			mention_label_clicked = 10;
+			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions10Label.Text)) this.Close ();
 			f = myDoc.Mention_Display_Tweets;
@@ -133,8 +133,8 @@ namespace testabc {
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions11Label_Click(object sender, System.EventArgs e) {
-			HideAllMentionsLabels ();
 			mention_label_clicked = 11;
+			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions11Label.Text)) this.Close ();
 			f = myDoc.Mention_Display_Tweets;
@@ -144,8 +144,8 @@ namespace testabc {
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions12Label_Click(object sender, System.EventArgs e) {
-			HideAllMentionsLabels ();
 			mention_label_clicked = 12;
+			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions12Label.Text)) this.Close ();
 			f = myDoc.Mention_Display_Tweets;
@@ -155,8 +155,8 @@ namespace testabc {
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions13Label_Click(object sender, System.EventArgs e) {
-			HideAllMentionsLabels ();
 			mention_label_clicked = 13;
+			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions13Label.Text)) this.Close ();
 			f = myDoc.Mention_Display_Tweets;
@@ -166,8 +166,8 @@ namespace testabc {
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions14Label_Click(object sender, System.EventArgs e) {
-			HideAllMentionsLabels ();
 			mention_label_clicked = 14;
+			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions14Label.Text)) this.Close ();
 			f = myDoc.Mention_Display_Tweets;
@@ -177,8 +177,8 @@ namespace testabc {
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions15Label_Click(object sender, System.EventArgs e) {
-			HideAllMentionsLabels ();
 			mention_label_clicked = 15;
+			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions15Label.Text)) this.Close ();
 			f = myDoc.Mention_Display_Tweets;
@@ -194,10 +194,10 @@ namespace testabc {
 		/// steps as the mention handlers.
 		/// </summary>
 		private void topUser1Label_Click(object sender, System.EventArgs e) {
-			HideAllUserLabels ();
 			// Records the clicked position, from 1 to 15, for the users refresh button. -1 means
 			// no user is selected.
 			user_label_clicked = 1;
+			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
 			// A false return from the sampling call closes the form.
 			if (!myDoc.GetRandomUserTweets (topUser1Label.Text)) this.Close ();
@@ -211,8 +211,8 @@ namespace testabc {
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser2Label_Click(object sender, System.EventArgs e) {
-			HideAllUserLabels ();
 			user_label_clicked = 2;
+			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser2Label.Text)) this.Close ();
 			f = myDoc.User_Display_Tweets;
@@ -222,8 +222,8 @@ namespace testabc {
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser3Label_Click(object sender, System.EventArgs e) {
-			HideAllUserLabels ();
 			user_label_clicked = 3;
+			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser3Label.Text)) this.Close ();
 			f = myDoc.User_Display_Tweets;
@@ -233,8 +233,8 @@ namespace testabc {
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser4Label_Click(object sender, System.EventArgs e) {
-			HideAllUserLabels ();
 			user_label_clicked = 4;
+			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser4Label.Text)) this.Close ();
 			f = myDoc.User_Display_Tweets;
@@ -244,8 +244,8 @@ namespace testabc {
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser5Label_Click(object sender, System.EventArgs e) {
-			HideAllUserLabels ();
 			user_label_clicked = 5;
+			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser5Label.Text)) this.Close ();
 			f = myDoc.User_Display_Tweets;
@@ -255,8 +255,8 @@ namespace testabc {
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser6Label_Click(object sender, System.EventArgs e) {
-			HideAllUserLabels ();
 			user_label_clicked = 6;
+			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser6Label.Text)) this.Close ();
 			f = myDoc.User_Display_Tweets;
@@ -266,8 +266,8 @@ namespace testabc {
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser7Label_Click(object sender, System.EventArgs e) {
-			HideAllUserLabels ();
 			user_label_clicked = 7;
+			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser7Label.Text)) this.Close ();
 			f = myDoc.User_Display_Tweets;
@@ -277,8 +277,8 @@ namespace testabc {
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser8Label_Click(object sender, System.EventArgs e) {
-			HideAllUserLabels ();
 			user_label_clicked = 8;
+			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser8Label.Text)) this.Close ();
 			f = myDoc.User_Display_Tweets;
@@ -288,8 +288,8 @@ namespace testabc {
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser9Label_Click(object sender, System.EventArgs e) {
-			HideAllUserLabels ();
 			user_label_clicked = 9;
+			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser9Label.Text)) this.Close ();
 			f = myDoc.User_Display_Tweets;
@@ -299,8 +299,8 @@ namespace testabc {
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser10Label_Click(object sender, System.EventArgs e) {
-			HideAllUserLabels ();
 			user_label_clicked = 10;
+			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser10Label.Text)) this.Close ();
 			f = myDoc.User_Display_Tweets;
@@ -310,8 +310,8 @@ namespace testabc {
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser11Label_Click(object sender, System.EventArgs e) {
-			HideAllUserLabels ();
 			user_label_clicked = 11;
+			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser11Label.Text)) this.Close ();
 			f = myDoc.User_Display_Tweets;
@@ -321,8 +321,8 @@ namespace testabc {
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser12Label_Click(object sender, System.EventArgs e) {
-			HideAllUserLabels ();
 			user_label_clicked = 12;
+			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser12Label.Text)) this.Close ();
 			f = myDoc.User_Display_Tweets;
@@ -332,8 +332,8 @@ namespace testabc {
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser13Label_Click(object sender, System.EventArgs e) {
-			HideAllUserLabels ();
 			user_label_clicked = 13;
+			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser13Label.Text)) this.Close ();
 			f = myDoc.User_Display_Tweets;
@@ -343,8 +343,8 @@ namespace testabc {
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser14Label_Click(object sender, System.EventArgs e) {
-			HideAllUserLabels ();
 			user_label_clicked = 14;
+			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser14Label.Text)) this.Close ();
 			f = myDoc.User_Display_Tweets;
@@ -354,8 +354,8 @@ namespace testabc {
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser15Label_Click(object sender, System.EventArgs e) {
-			HideAllUserLabels ();
 			user_label_clicked = 15;
+			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser15Label.Text)) this.Close ();
 			f = myDoc.User_Display_Tweets;

@@ -12,9 +12,9 @@ namespace testabc.Tests
         }
 
         /// <summary>
-        /// Clicks the term of the given rank and checks the detail circle and the five tweets shown:
-        /// with 15 or more listed tweets each shown tweet holds the term, with fewer they are the
-        /// first five listed, in order.
+        /// Clicks the term of the given rank and checks the detail circle, which replaces the term
+        /// labels, and the five tweets shown: with 15 or more listed tweets each shown tweet holds
+        /// the term, with fewer they are the first five listed, in order.
         /// </summary>
         private static void OpenAndCheck(RunningForm app, string file, int rank, string top, string tweet, string detail,
                                          string caption, string uses = "Uses: ")
@@ -25,6 +25,7 @@ namespace testabc.Tests
             Assert.Equal(caption + term.Key, app.Text(detail.ToLower() + "ClickedLabel"));
             Assert.Equal("Rank: " + rank, app.Text("rank" + detail + "ClickedLabel"));
             Assert.Equal(uses + term.Value.Length, app.Text("uses" + detail + "ClickedLabel"));
+            Assert.Empty(app.ShownRanks(top));
             Assert.Equal(new[] { 1, 2, 3, 4, 5 }, app.ShownRanks(tweet));
             for (int n = 1; n <= 5; n++)
             {
