@@ -433,8 +433,8 @@ namespace testabc
 
         /// <summary>
         /// Finds the line in words.txt for the given term and puts up to 15 of its tweets into
-        /// Word_Display_Tweets. With 15 or more line numbers it picks 15 distinct ones at random;
-        /// with fewer it takes all of them in the order listed.
+        /// Word_Display_Tweets. With 15 or more different line numbers it picks 15 of them at
+        /// random; with fewer it takes each of them once, in the order listed.
         /// </summary>
         public bool GetRandomWordTweets(string word)
         {
@@ -470,6 +470,9 @@ namespace testabc
                         }
                     }
                     word_uses = split_list.Length;
+                    // A tweet listed more than once is sampled once, so the draw below always has
+                    // as many different numbers as it needs.
+                    split_list = split_list.Distinct().ToArray();
                     // Caps the sample at the 15 display slots; for example, 40 entries give 15 and
                     // 6 entries give 6.
                     if (split_list.Length < 15) max_word_tweets = split_list.Length;
@@ -484,8 +487,8 @@ namespace testabc
                             {
                                 bool not_unique = false;
                                 // Draws again until the new pick differs from every earlier pick.
-                                // This always finishes when the list holds at least 15 distinct
-                                // numbers; if it holds fewer, it keeps drawing without end.
+                                // The list holds 15 or more different numbers here, so this always
+                                // finishes.
                                 while (!not_unique) //constantly runs while there are same elements
                                 {
                                     for (int j = 0; j < i; j++)
@@ -508,8 +511,7 @@ namespace testabc
                     else
                     {
                         // This branch keeps the file's order rather than sorting, so the pass
-                        // below only collects every line if the list is already ascending and has
-                        // no repeats.
+                        // below only collects every line if the list is already ascending.
                         for (int i = 0; i < max_word_tweets; i++)
                         {
                             random_placement[i] = Convert.ToInt32(split_list[i]);
@@ -594,6 +596,7 @@ namespace testabc
                         }
                     }
                     hashtag_uses = split_list.Length;
+                    split_list = split_list.Distinct().ToArray();
                     if (split_list.Length < 15) max_hashtag_tweets = split_list.Length;
                     else max_hashtag_tweets = 15;
 
@@ -707,6 +710,7 @@ namespace testabc
                         }
                     }
                     user_uses = split_list.Length;
+                    split_list = split_list.Distinct().ToArray();
                     if (split_list.Length < 15) max_user_tweets = split_list.Length;
                     else max_user_tweets = 15;
 
@@ -820,6 +824,7 @@ namespace testabc
                         }
                     }
                     mentions_uses = split_list.Length;
+                    split_list = split_list.Distinct().ToArray();
                     if (split_list.Length < 15) max_mention_tweets = split_list.Length;
                     else max_mention_tweets = 15;
 

@@ -292,9 +292,9 @@ namespace testabc {
             word_label_clicked = 1;
             HideAllWordLabels();
             tweet[] arr = new tweet[15];
-            // A false result closes the whole form. Close does not return early, so the remaining
-            // lines of this handler still run against whatever myDoc holds.
-            if(!myDoc.GetRandomWordTweets(topWord1Label.Text)) Close();
+            // A false result closes the whole form and ends the handler, so nothing below runs
+            // against whatever myDoc holds.
+            if(!myDoc.GetRandomWordTweets(topWord1Label.Text)) { Close(); return; }
             // This replaces the 15-slot array created just above with the sample held by myDoc.
             arr = myDoc.Word_Display_Tweets;
             // The up-down control's upper bound follows the number of matching posts for this
@@ -313,7 +313,7 @@ namespace testabc {
             word_label_clicked = 2;
             HideAllWordLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomWordTweets(topWord2Label.Text)) Close();
+            if (!myDoc.GetRandomWordTweets(topWord2Label.Text)) { Close(); return; }
             arr = myDoc.Word_Display_Tweets;
             wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
             this.Refresh();
@@ -324,7 +324,7 @@ namespace testabc {
             word_label_clicked = 3;
             HideAllWordLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomWordTweets(topWord3Label.Text)) Close();
+            if (!myDoc.GetRandomWordTweets(topWord3Label.Text)) { Close(); return; }
             arr = myDoc.Word_Display_Tweets;
             wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
             this.Refresh();
@@ -335,7 +335,7 @@ namespace testabc {
             word_label_clicked = 4;
             HideAllWordLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomWordTweets(topWord4Label.Text)) Close();
+            if (!myDoc.GetRandomWordTweets(topWord4Label.Text)) { Close(); return; }
             arr = myDoc.Word_Display_Tweets;
             wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
             this.Refresh();
@@ -346,7 +346,7 @@ namespace testabc {
             word_label_clicked = 5;
             HideAllWordLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomWordTweets(topWord5Label.Text)) Close();
+            if (!myDoc.GetRandomWordTweets(topWord5Label.Text)) { Close(); return; }
             arr = myDoc.Word_Display_Tweets;
             wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
             this.Refresh();
@@ -357,7 +357,7 @@ namespace testabc {
             word_label_clicked = 6;
             HideAllWordLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomWordTweets(topWord6Label.Text)) Close();
+            if (!myDoc.GetRandomWordTweets(topWord6Label.Text)) { Close(); return; }
             arr = myDoc.Word_Display_Tweets;
             wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
             this.Refresh();
@@ -368,7 +368,7 @@ namespace testabc {
             word_label_clicked = 7;
             HideAllWordLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomWordTweets(topWord7Label.Text)) Close();
+            if (!myDoc.GetRandomWordTweets(topWord7Label.Text)) { Close(); return; }
             arr = myDoc.Word_Display_Tweets;
             wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
             this.Refresh();
@@ -379,7 +379,7 @@ namespace testabc {
             word_label_clicked = 8;
             HideAllWordLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomWordTweets(topWord8Label.Text)) Close();
+            if (!myDoc.GetRandomWordTweets(topWord8Label.Text)) { Close(); return; }
             arr = myDoc.Word_Display_Tweets;
             wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
             this.Refresh();
@@ -390,7 +390,7 @@ namespace testabc {
             word_label_clicked = 9;
             HideAllWordLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomWordTweets(topWord9Label.Text)) Close();
+            if (!myDoc.GetRandomWordTweets(topWord9Label.Text)) { Close(); return; }
             arr = myDoc.Word_Display_Tweets;
             wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
             this.Refresh();
@@ -401,7 +401,7 @@ namespace testabc {
             word_label_clicked = 10;
             HideAllWordLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomWordTweets(topWord10Label.Text)) Close();
+            if (!myDoc.GetRandomWordTweets(topWord10Label.Text)) { Close(); return; }
             arr = myDoc.Word_Display_Tweets;
             wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
             this.Refresh();
@@ -412,7 +412,7 @@ namespace testabc {
             word_label_clicked = 11;
             HideAllWordLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomWordTweets(topWord11Label.Text)) Close();
+            if (!myDoc.GetRandomWordTweets(topWord11Label.Text)) { Close(); return; }
             arr = myDoc.Word_Display_Tweets;
             wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
             this.Refresh();
@@ -423,7 +423,7 @@ namespace testabc {
             word_label_clicked = 12;
             HideAllWordLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomWordTweets(topWord12Label.Text)) Close();
+            if (!myDoc.GetRandomWordTweets(topWord12Label.Text)) { Close(); return; }
             arr = myDoc.Word_Display_Tweets;
             wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
             this.Refresh();
@@ -434,7 +434,7 @@ namespace testabc {
             word_label_clicked = 13;
             HideAllWordLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomWordTweets(topWord13Label.Text)) Close();
+            if (!myDoc.GetRandomWordTweets(topWord13Label.Text)) { Close(); return; }
             arr = myDoc.Word_Display_Tweets;
             wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
             this.Refresh();
@@ -445,7 +445,7 @@ namespace testabc {
             word_label_clicked = 14;
             HideAllWordLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomWordTweets(topWord14Label.Text)) Close();
+            if (!myDoc.GetRandomWordTweets(topWord14Label.Text)) { Close(); return; }
             arr = myDoc.Word_Display_Tweets;
             wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
             this.Refresh();
@@ -456,7 +456,7 @@ namespace testabc {
             word_label_clicked = 15;
             HideAllWordLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomWordTweets(topWord15Label.Text)) Close();
+            if (!myDoc.GetRandomWordTweets(topWord15Label.Text)) { Close(); return; }
             arr = myDoc.Word_Display_Tweets;
             wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
             this.Refresh();
@@ -473,8 +473,8 @@ namespace testabc {
             hashtag_label_clicked = 1;
             HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
-            // A false result closes the form, and the rest of this handler still runs afterwards.
-            if (!myDoc.GetRandomHashtagTweets(topHashtag1Label.Text)) Close();
+            // A false result closes the form and ends the handler.
+            if (!myDoc.GetRandomHashtagTweets(topHashtag1Label.Text)) { Close(); return; }
             arr = myDoc.Hashtag_Display_Tweets;
             // The upper bound of hashtagTweetUpDown tracks the number of matching posts for the
             // clicked hashtag. A Value above it is lowered to the new Maximum.
@@ -489,7 +489,7 @@ namespace testabc {
             hashtag_label_clicked = 2;
             HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomHashtagTweets(topHashtag2Label.Text)) Close();
+            if (!myDoc.GetRandomHashtagTweets(topHashtag2Label.Text)) { Close(); return; }
             arr = myDoc.Hashtag_Display_Tweets;
             hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
             this.Refresh();
@@ -500,7 +500,7 @@ namespace testabc {
             hashtag_label_clicked = 3;
             HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomHashtagTweets(topHashtag3Label.Text)) Close();
+            if (!myDoc.GetRandomHashtagTweets(topHashtag3Label.Text)) { Close(); return; }
             arr = myDoc.Hashtag_Display_Tweets;
             hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
             this.Refresh();
@@ -511,7 +511,7 @@ namespace testabc {
             hashtag_label_clicked = 4;
             HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomHashtagTweets(topHashtag4Label.Text)) Close();
+            if (!myDoc.GetRandomHashtagTweets(topHashtag4Label.Text)) { Close(); return; }
             arr = myDoc.Hashtag_Display_Tweets;
             hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
             this.Refresh();
@@ -522,7 +522,7 @@ namespace testabc {
             hashtag_label_clicked = 5;
             HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomHashtagTweets(topHashtag5Label.Text)) Close();
+            if (!myDoc.GetRandomHashtagTweets(topHashtag5Label.Text)) { Close(); return; }
             arr = myDoc.Hashtag_Display_Tweets;
             hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
             this.Refresh();
@@ -533,7 +533,7 @@ namespace testabc {
             hashtag_label_clicked = 6;
             HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomHashtagTweets(topHashtag6Label.Text)) Close();
+            if (!myDoc.GetRandomHashtagTweets(topHashtag6Label.Text)) { Close(); return; }
             arr = myDoc.Hashtag_Display_Tweets;
             hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
             this.Refresh();
@@ -544,7 +544,7 @@ namespace testabc {
             hashtag_label_clicked = 7;
             HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomHashtagTweets(topHashtag7Label.Text)) Close();
+            if (!myDoc.GetRandomHashtagTweets(topHashtag7Label.Text)) { Close(); return; }
             arr = myDoc.Hashtag_Display_Tweets;
             hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
             this.Refresh();
@@ -555,7 +555,7 @@ namespace testabc {
             hashtag_label_clicked = 8;
             HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomHashtagTweets(topHashtag8Label.Text)) Close();
+            if (!myDoc.GetRandomHashtagTweets(topHashtag8Label.Text)) { Close(); return; }
             arr = myDoc.Hashtag_Display_Tweets;
             hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
             this.Refresh();
@@ -566,7 +566,7 @@ namespace testabc {
             hashtag_label_clicked = 9;
             HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomHashtagTweets(topHashtag9Label.Text)) Close();
+            if (!myDoc.GetRandomHashtagTweets(topHashtag9Label.Text)) { Close(); return; }
             arr = myDoc.Hashtag_Display_Tweets;
             hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
             this.Refresh();
@@ -577,7 +577,7 @@ namespace testabc {
             hashtag_label_clicked = 10;
             HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomHashtagTweets(topHashtag10Label.Text)) Close();
+            if (!myDoc.GetRandomHashtagTweets(topHashtag10Label.Text)) { Close(); return; }
             arr = myDoc.Hashtag_Display_Tweets;
             hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
             this.Refresh();
@@ -588,7 +588,7 @@ namespace testabc {
             hashtag_label_clicked = 11;
             HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomHashtagTweets(topHashtag11Label.Text)) Close();
+            if (!myDoc.GetRandomHashtagTweets(topHashtag11Label.Text)) { Close(); return; }
             arr = myDoc.Hashtag_Display_Tweets;
             hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
             this.Refresh();
@@ -599,7 +599,7 @@ namespace testabc {
             hashtag_label_clicked = 12;
             HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomHashtagTweets(topHashtag12Label.Text)) Close();
+            if (!myDoc.GetRandomHashtagTweets(topHashtag12Label.Text)) { Close(); return; }
             arr = myDoc.Hashtag_Display_Tweets;
             hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
             this.Refresh();
@@ -610,9 +610,7 @@ namespace testabc {
             hashtag_label_clicked = 13;
             HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
-            // The return value of GetRandomHashtagTweets is not checked in this handler, so the
-            // form stays open whatever it returns.
-            myDoc.GetRandomHashtagTweets(topHashtag13Label.Text);
+            if (!myDoc.GetRandomHashtagTweets(topHashtag13Label.Text)) { Close(); return; }
             arr = myDoc.Hashtag_Display_Tweets;
             hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
             this.Refresh();
@@ -623,7 +621,7 @@ namespace testabc {
             hashtag_label_clicked = 14;
             HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomHashtagTweets(topHashtag14Label.Text)) Close();
+            if (!myDoc.GetRandomHashtagTweets(topHashtag14Label.Text)) { Close(); return; }
             arr = myDoc.Hashtag_Display_Tweets;
             hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
             this.Refresh();
@@ -634,7 +632,7 @@ namespace testabc {
             hashtag_label_clicked = 15;
             HideAllHashtagLabels();
             tweet[] arr = new tweet[15];
-            if (!myDoc.GetRandomHashtagTweets(topHashtag15Label.Text)) Close();
+            if (!myDoc.GetRandomHashtagTweets(topHashtag15Label.Text)) { Close(); return; }
             arr = myDoc.Hashtag_Display_Tweets;
             hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
             this.Refresh();

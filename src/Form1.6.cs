@@ -19,7 +19,7 @@ namespace testabc {
 			tweet[] f = new tweet[15];
 			// Picks a new random sample of posts containing this label's text. A false return
 			// closes the form.
-			if (!myDoc.GetRandomMentionTweets (topMentions1Label.Text)) this.Close ();
+			if (!myDoc.GetRandomMentionTweets (topMentions1Label.Text)) { this.Close (); return; }
 			f = myDoc.Mention_Display_Tweets;
 			// Limits the spinner to the number of posts available for this mention. If the new
 			// maximum is below the current value, NumericUpDown lowers the value and raises
@@ -37,7 +37,7 @@ namespace testabc {
 			mention_label_clicked = 2;
 			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomMentionTweets (topMentions2Label.Text)) this.Close ();
+			if (!myDoc.GetRandomMentionTweets (topMentions2Label.Text)) { this.Close (); return; }
 			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
@@ -48,7 +48,7 @@ namespace testabc {
 			mention_label_clicked = 3;
 			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomMentionTweets (topMentions3Label.Text)) this.Close ();
+			if (!myDoc.GetRandomMentionTweets (topMentions3Label.Text)) { this.Close (); return; }
 			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
@@ -59,7 +59,7 @@ namespace testabc {
 			mention_label_clicked = 4;
 			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomMentionTweets (topMentions4Label.Text)) this.Close ();
+			if (!myDoc.GetRandomMentionTweets (topMentions4Label.Text)) { this.Close (); return; }
 			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
@@ -70,7 +70,7 @@ namespace testabc {
 			mention_label_clicked = 5;
 			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomMentionTweets (topMentions5Label.Text)) this.Close ();
+			if (!myDoc.GetRandomMentionTweets (topMentions5Label.Text)) { this.Close (); return; }
 			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
@@ -81,7 +81,7 @@ namespace testabc {
 			mention_label_clicked = 6;
 			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomMentionTweets (topMentions6Label.Text)) this.Close ();
+			if (!myDoc.GetRandomMentionTweets (topMentions6Label.Text)) { this.Close (); return; }
 			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
@@ -92,7 +92,7 @@ namespace testabc {
 			mention_label_clicked = 7;
 			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomMentionTweets (topMentions7Label.Text)) this.Close ();
+			if (!myDoc.GetRandomMentionTweets (topMentions7Label.Text)) { this.Close (); return; }
 			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
@@ -103,7 +103,7 @@ namespace testabc {
 			mention_label_clicked = 8;
 			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomMentionTweets (topMentions8Label.Text)) this.Close ();
+			if (!myDoc.GetRandomMentionTweets (topMentions8Label.Text)) { this.Close (); return; }
 			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
@@ -114,7 +114,7 @@ namespace testabc {
 			mention_label_clicked = 9;
 			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomMentionTweets (topMentions9Label.Text)) this.Close ();
+			if (!myDoc.GetRandomMentionTweets (topMentions9Label.Text)) { this.Close (); return; }
 			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
@@ -125,7 +125,7 @@ namespace testabc {
 			mention_label_clicked = 10;
 			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomMentionTweets (topMentions10Label.Text)) this.Close ();
+			if (!myDoc.GetRandomMentionTweets (topMentions10Label.Text)) { this.Close (); return; }
 			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
@@ -136,7 +136,7 @@ namespace testabc {
 			mention_label_clicked = 11;
 			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomMentionTweets (topMentions11Label.Text)) this.Close ();
+			if (!myDoc.GetRandomMentionTweets (topMentions11Label.Text)) { this.Close (); return; }
 			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
@@ -147,7 +147,7 @@ namespace testabc {
 			mention_label_clicked = 12;
 			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomMentionTweets (topMentions12Label.Text)) this.Close ();
+			if (!myDoc.GetRandomMentionTweets (topMentions12Label.Text)) { this.Close (); return; }
 			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
@@ -158,7 +158,7 @@ namespace testabc {
 			mention_label_clicked = 13;
 			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomMentionTweets (topMentions13Label.Text)) this.Close ();
+			if (!myDoc.GetRandomMentionTweets (topMentions13Label.Text)) { this.Close (); return; }
 			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
@@ -169,7 +169,7 @@ namespace testabc {
 			mention_label_clicked = 14;
 			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomMentionTweets (topMentions14Label.Text)) this.Close ();
+			if (!myDoc.GetRandomMentionTweets (topMentions14Label.Text)) { this.Close (); return; }
 			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
@@ -180,7 +180,7 @@ namespace testabc {
 			mention_label_clicked = 15;
 			HideAllMentionsLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomMentionTweets (topMentions15Label.Text)) this.Close ();
+			if (!myDoc.GetRandomMentionTweets (topMentions15Label.Text)) { this.Close (); return; }
 			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
@@ -200,7 +200,7 @@ namespace testabc {
 			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
 			// A false return from the sampling call closes the form.
-			if (!myDoc.GetRandomUserTweets (topUser1Label.Text)) this.Close ();
+			if (!myDoc.GetRandomUserTweets (topUser1Label.Text)) { this.Close (); return; }
 			f = myDoc.User_Display_Tweets;
 			// Ties the spinner's upper bound to this user's post count. Lowering it can clamp the
 			// value and raise ValueChanged, which reshows the labels because the index is already
@@ -214,7 +214,7 @@ namespace testabc {
 			user_label_clicked = 2;
 			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomUserTweets (topUser2Label.Text)) this.Close ();
+			if (!myDoc.GetRandomUserTweets (topUser2Label.Text)) { this.Close (); return; }
 			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
@@ -225,7 +225,7 @@ namespace testabc {
 			user_label_clicked = 3;
 			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomUserTweets (topUser3Label.Text)) this.Close ();
+			if (!myDoc.GetRandomUserTweets (topUser3Label.Text)) { this.Close (); return; }
 			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
@@ -236,7 +236,7 @@ namespace testabc {
 			user_label_clicked = 4;
 			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomUserTweets (topUser4Label.Text)) this.Close ();
+			if (!myDoc.GetRandomUserTweets (topUser4Label.Text)) { this.Close (); return; }
 			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
@@ -247,7 +247,7 @@ namespace testabc {
 			user_label_clicked = 5;
 			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomUserTweets (topUser5Label.Text)) this.Close ();
+			if (!myDoc.GetRandomUserTweets (topUser5Label.Text)) { this.Close (); return; }
 			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
@@ -258,7 +258,7 @@ namespace testabc {
 			user_label_clicked = 6;
 			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomUserTweets (topUser6Label.Text)) this.Close ();
+			if (!myDoc.GetRandomUserTweets (topUser6Label.Text)) { this.Close (); return; }
 			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
@@ -269,7 +269,7 @@ namespace testabc {
 			user_label_clicked = 7;
 			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomUserTweets (topUser7Label.Text)) this.Close ();
+			if (!myDoc.GetRandomUserTweets (topUser7Label.Text)) { this.Close (); return; }
 			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
@@ -280,7 +280,7 @@ namespace testabc {
 			user_label_clicked = 8;
 			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomUserTweets (topUser8Label.Text)) this.Close ();
+			if (!myDoc.GetRandomUserTweets (topUser8Label.Text)) { this.Close (); return; }
 			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
@@ -291,7 +291,7 @@ namespace testabc {
 			user_label_clicked = 9;
 			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomUserTweets (topUser9Label.Text)) this.Close ();
+			if (!myDoc.GetRandomUserTweets (topUser9Label.Text)) { this.Close (); return; }
 			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
@@ -302,7 +302,7 @@ namespace testabc {
 			user_label_clicked = 10;
 			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomUserTweets (topUser10Label.Text)) this.Close ();
+			if (!myDoc.GetRandomUserTweets (topUser10Label.Text)) { this.Close (); return; }
 			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
@@ -313,7 +313,7 @@ namespace testabc {
 			user_label_clicked = 11;
 			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomUserTweets (topUser11Label.Text)) this.Close ();
+			if (!myDoc.GetRandomUserTweets (topUser11Label.Text)) { this.Close (); return; }
 			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
@@ -324,7 +324,7 @@ namespace testabc {
 			user_label_clicked = 12;
 			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomUserTweets (topUser12Label.Text)) this.Close ();
+			if (!myDoc.GetRandomUserTweets (topUser12Label.Text)) { this.Close (); return; }
 			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
@@ -335,7 +335,7 @@ namespace testabc {
 			user_label_clicked = 13;
 			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomUserTweets (topUser13Label.Text)) this.Close ();
+			if (!myDoc.GetRandomUserTweets (topUser13Label.Text)) { this.Close (); return; }
 			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
@@ -346,7 +346,7 @@ namespace testabc {
 			user_label_clicked = 14;
 			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomUserTweets (topUser14Label.Text)) this.Close ();
+			if (!myDoc.GetRandomUserTweets (topUser14Label.Text)) { this.Close (); return; }
 			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
@@ -357,7 +357,7 @@ namespace testabc {
 			user_label_clicked = 15;
 			HideAllUserLabels ();
 			tweet[] f = new tweet[15];
-			if (!myDoc.GetRandomUserTweets (topUser15Label.Text)) this.Close ();
+			if (!myDoc.GetRandomUserTweets (topUser15Label.Text)) { this.Close (); return; }
 			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
@@ -462,49 +462,49 @@ namespace testabc {
 			if (word_label_clicked == 1) {
 				// A false return from the sampling call closes the form.
 				if (!myDoc.GetRandomWordTweets (this.topWord1Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (word_label_clicked == 2) {
 				if (!myDoc.GetRandomWordTweets (this.topWord2Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (word_label_clicked == 3) {
 				if (!myDoc.GetRandomWordTweets (this.topWord3Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (word_label_clicked == 4) {
 				if (!myDoc.GetRandomWordTweets (this.topWord4Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (word_label_clicked == 5) {
 				if (!myDoc.GetRandomWordTweets (this.topWord5Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (word_label_clicked == 6) {
 				if (!myDoc.GetRandomWordTweets (this.topWord6Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (word_label_clicked == 7) {
 				if (!myDoc.GetRandomWordTweets (this.topWord7Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (word_label_clicked == 8) {
 				if (!myDoc.GetRandomWordTweets (this.topWord8Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (word_label_clicked == 9) {
 				if (!myDoc.GetRandomWordTweets (this.topWord9Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (word_label_clicked == 10) {
 				if (!myDoc.GetRandomWordTweets (this.topWord10Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (word_label_clicked == 11) {
 				if (!myDoc.GetRandomWordTweets (this.topWord11Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (word_label_clicked == 12) {
 				if (!myDoc.GetRandomWordTweets (this.topWord12Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (word_label_clicked == 13) {
 				if (!myDoc.GetRandomWordTweets (this.topWord13Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (word_label_clicked == 14) {
 				if (!myDoc.GetRandomWordTweets (this.topWord14Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (word_label_clicked == 15) {
 				if (!myDoc.GetRandomWordTweets (this.topWord15Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else return;
 			tweet[] f = new tweet[15];
 			// Reads the display array rebuilt by the sampling call above, so it must come after
@@ -519,49 +519,49 @@ namespace testabc {
 			// falls through to the return.
 			if (hashtag_label_clicked == 1) {
 				if (!myDoc.GetRandomHashtagTweets (this.topHashtag1Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (hashtag_label_clicked == 2) {
 				if (!myDoc.GetRandomHashtagTweets (this.topHashtag2Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (hashtag_label_clicked == 3) {
 				if (!myDoc.GetRandomHashtagTweets (this.topHashtag3Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (hashtag_label_clicked == 4) {
 				if (!myDoc.GetRandomHashtagTweets (this.topHashtag4Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (hashtag_label_clicked == 5) {
 				if (!myDoc.GetRandomHashtagTweets (this.topHashtag5Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (hashtag_label_clicked == 6) {
 				if (!myDoc.GetRandomHashtagTweets (this.topHashtag6Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (hashtag_label_clicked == 7) {
 				if (!myDoc.GetRandomHashtagTweets (this.topHashtag7Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (hashtag_label_clicked == 8) {
 				if (!myDoc.GetRandomHashtagTweets (this.topHashtag8Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (hashtag_label_clicked == 9) {
 				if (!myDoc.GetRandomHashtagTweets (this.topHashtag9Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (hashtag_label_clicked == 10) {
 				if (!myDoc.GetRandomHashtagTweets (this.topHashtag10Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (hashtag_label_clicked == 11) {
 				if (!myDoc.GetRandomHashtagTweets (this.topHashtag11Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (hashtag_label_clicked == 12) {
 				if (!myDoc.GetRandomHashtagTweets (this.topHashtag12Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (hashtag_label_clicked == 13) {
 				if (!myDoc.GetRandomHashtagTweets (this.topHashtag13Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (hashtag_label_clicked == 14) {
 				if (!myDoc.GetRandomHashtagTweets (this.topHashtag14Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (hashtag_label_clicked == 15) {
 				if (!myDoc.GetRandomHashtagTweets (this.topHashtag15Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else return;
 			tweet[] f = new tweet[15];
 			f = myDoc.Hashtag_Display_Tweets;
@@ -574,49 +574,49 @@ namespace testabc {
 			// through to the return.
 			if (user_label_clicked == 1) {
 				if (!myDoc.GetRandomUserTweets (this.topUser1Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (user_label_clicked == 2) {
 				if (!myDoc.GetRandomUserTweets (this.topUser2Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (user_label_clicked == 3) {
 				if (!myDoc.GetRandomUserTweets (this.topUser3Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (user_label_clicked == 4) {
 				if (!myDoc.GetRandomUserTweets (this.topUser4Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (user_label_clicked == 5) {
 				if (!myDoc.GetRandomUserTweets (this.topUser5Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (user_label_clicked == 6) {
 				if (!myDoc.GetRandomUserTweets (this.topUser6Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (user_label_clicked == 7) {
 				if (!myDoc.GetRandomUserTweets (this.topUser7Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (user_label_clicked == 8) {
 				if (!myDoc.GetRandomUserTweets (this.topUser8Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (user_label_clicked == 9) {
 				if (!myDoc.GetRandomUserTweets (this.topUser9Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (user_label_clicked == 10) {
 				if (!myDoc.GetRandomUserTweets (this.topUser10Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (user_label_clicked == 11) {
 				if (!myDoc.GetRandomUserTweets (this.topUser11Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (user_label_clicked == 12) {
 				if (!myDoc.GetRandomUserTweets (this.topUser12Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (user_label_clicked == 13) {
 				if (!myDoc.GetRandomUserTweets (this.topUser13Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (user_label_clicked == 14) {
 				if (!myDoc.GetRandomUserTweets (this.topUser14Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (user_label_clicked == 15) {
 				if (!myDoc.GetRandomUserTweets (this.topUser15Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else return;
 			tweet[] f = new tweet[15];
 			f = myDoc.User_Display_Tweets;
@@ -629,49 +629,49 @@ namespace testabc {
 			// falls through to the return.
 			if (mention_label_clicked == 1) {
 				if (!myDoc.GetRandomMentionTweets (this.topMentions1Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (mention_label_clicked == 2) {
 				if (!myDoc.GetRandomMentionTweets (this.topMentions2Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (mention_label_clicked == 3) {
 				if (!myDoc.GetRandomMentionTweets (this.topMentions3Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (mention_label_clicked == 4) {
 				if (!myDoc.GetRandomMentionTweets (this.topMentions4Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (mention_label_clicked == 5) {
 				if (!myDoc.GetRandomMentionTweets (this.topMentions5Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (mention_label_clicked == 6) {
 				if (!myDoc.GetRandomMentionTweets (this.topMentions6Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (mention_label_clicked == 7) {
 				if (!myDoc.GetRandomMentionTweets (this.topMentions7Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (mention_label_clicked == 8) {
 				if (!myDoc.GetRandomMentionTweets (this.topMentions8Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (mention_label_clicked == 9) {
 				if (!myDoc.GetRandomMentionTweets (this.topMentions9Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (mention_label_clicked == 10) {
 				if (!myDoc.GetRandomMentionTweets (this.topMentions10Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (mention_label_clicked == 11) {
 				if (!myDoc.GetRandomMentionTweets (this.topMentions11Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (mention_label_clicked == 12) {
 				if (!myDoc.GetRandomMentionTweets (this.topMentions12Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (mention_label_clicked == 13) {
 				if (!myDoc.GetRandomMentionTweets (this.topMentions13Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (mention_label_clicked == 14) {
 				if (!myDoc.GetRandomMentionTweets (this.topMentions14Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else if (mention_label_clicked == 15) {
 				if (!myDoc.GetRandomMentionTweets (this.topMentions15Label.Text))
-					this.Close ();
+					{ this.Close (); return; }
 			} else return;
 			tweet[] f = new tweet[15];
 			f = myDoc.Mention_Display_Tweets;

@@ -356,7 +356,7 @@ namespace testabc
         //This method will add '\n' characters to tweet text in order to make it prevent widthout resizing the box
         private string ConvertTweetToLabel(tweet x)
         {
-            x.Text.Replace("/n", "");
+            x.Text = x.Text.Replace("\n", "");
             // Long posts get one line break so the label keeps a fixed width. Posts of 70
             // characters or fewer go straight to the footer in the else branch.
             if(x.Text.Length > 70)
@@ -366,7 +366,9 @@ namespace testabc
                 string[] words = x.Text.Split(' ');
                 string BigString = "";
                 int strlen = 0, ind = 0, index;
-                for(index = 0;index < words.Length;index++)
+                // The loop runs one step past the last word, so a total pushed past 70 by the last
+                // word still sets the break; the total then is the text's length plus 1, over 70.
+                for(index = 0;index <= words.Length;index++)
                 {
                     // The running length is checked before the current word is added. The break
                     // lands on the word whose length pushed the total past 70. For example, with

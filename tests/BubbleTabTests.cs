@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using Xunit;
 
@@ -127,6 +128,40 @@ namespace testabc.Tests
                 app.SelectTab("topMentionsTab");
                 OpenAndCheck(app, "mentions.txt", 3, "topMentions", "mentionsTweet", "Mention", "User: ", "Mentions: ");
                 CloseAndCheck(app, "mentionsTweet", "Mention");
+            }
+        }
+
+        [Fact]
+        public void A_long_tweet_breaks_its_line_before_the_word_that_passes_seventy_characters_even_the_last_word()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "testabc-long-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(folder, "Data"));
+            foreach (string file in Directory.GetFiles(Path.Combine(RunningForm.SampleFolder, "Data")))
+                File.Copy(file, Path.Combine(folder, "Data", Path.GetFileName(file)));
+            // The first tweet listed for the second user becomes 75 characters, and only its last
+            // word takes the running length past 70.
+            string[] lines = Sample.Lines("tweets.txt");
+            string[] first = Sample.Tweet(Sample.Ranking("users.txt")[1].Value[0]);
+            first[4] = "Strong coffee at the corner cafe with my friends on a cold morning espresso";
+            lines[Sample.Ranking("users.txt")[1].Value[0] - 1] = string.Join("\t", first);
+            File.WriteAllLines(Path.Combine(folder, "Data", "tweets.txt"), lines);
+            try
+            {
+                using (var app = new RunningForm(folder))
+                {
+                    app.SelectTab("topUsersTab");
+                    app.Click("topUser2Label");
+
+                    Assert.StartsWith("Strong coffee at the corner cafe with my friends on a cold morning " + Environment.NewLine + "espresso ",
+                                      app.Text("userTweet1Label"));
+                    Assert.StartsWith("My barista drew a heart on my cold brew, coffee makes everything " + Environment.NewLine + "better ",
+                                      app.Text("userTweet2Label"));
+                }
+            }
+            finally
+            {
+                Environment.CurrentDirectory = RunningForm.SampleFolder;
+                Directory.Delete(folder, true);
             }
         }
     }

@@ -150,6 +150,26 @@ namespace testabc.Tests
             Assert.Equal("2026-01-01 00:09", result.Item2[1].Date);
         }
 
+        [Theory]
+        [InlineData("words.txt")]
+        [InlineData("hashtags.txt")]
+        [InlineData("users.txt")]
+        [InlineData("mentions.txt")]
+        public void A_term_listing_tweets_more_than_once_counts_every_entry_and_shows_each_tweet_once(string file)
+        {
+            // 16 entries, but only 10 different tweets.
+            Write(file, "repeats\t1,1,2,2,3,3,4,4,5,5,6,6,7,8,9,10", "");
+            Tuple<bool, tweet[], int, int> result = null;
+            var sampling = new System.Threading.Thread(() => result = SampleTweets(file, "repeats")) { IsBackground = true };
+            sampling.Start();
+
+            Assert.True(sampling.Join(TimeSpan.FromSeconds(20)), "sampling never finished");
+            Assert.True(result.Item1);
+            Assert.Equal(16, result.Item3);
+            Assert.Equal(10, result.Item4);
+            Assert.Equal(Enumerable.Range(1, 10).Select(n => "tweet " + n), result.Item2.Take(10).Select(t => t.Text));
+        }
+
         [Fact]
         public void General_data_reads_the_eight_lines_in_their_order()
         {
