@@ -140,10 +140,11 @@ namespace testabc.Tests
                 File.Copy(file, Path.Combine(folder, "Data", Path.GetFileName(file)));
             // The first tweet listed for the second user becomes 75 characters, and only its last
             // word takes the running length past 70.
+            int line = Sample.Ranking("users.txt")[1].Value[0];
             string[] lines = Sample.Lines("tweets.txt");
-            string[] first = Sample.Tweet(Sample.Ranking("users.txt")[1].Value[0]);
+            string[] first = Sample.Tweet(line);
             first[4] = "Strong coffee at the corner cafe with my friends on a cold morning espresso";
-            lines[Sample.Ranking("users.txt")[1].Value[0] - 1] = string.Join("\t", first);
+            lines[line - 1] = string.Join("\t", first);
             File.WriteAllLines(Path.Combine(folder, "Data", "tweets.txt"), lines);
             try
             {
