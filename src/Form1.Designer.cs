@@ -2421,11 +2421,11 @@ namespace testabc
             topHashtag15Label.Name = "topHashtag15Label";
             topHashtag15Label.Size = new System.Drawing.Size(54, 18);
             topHashtag15Label.TabIndex = 28;
-            InitializeComponentPart3();
-            InitializeComponentPart4();
+            ContinueInitializeComponent();
+            FinishInitializeComponent();
         }
 
-        private void InitializeComponentPart3() {
+        private void ContinueInitializeComponent() {
             int[] bits;
             topHashtag15Label.Text = "label42";
             topHashtag15Label.Click += new System.EventHandler(topHashtag15Label_Click);     

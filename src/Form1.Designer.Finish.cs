@@ -10,7 +10,7 @@ namespace testabc
         /// <summary>
         /// ResumeLayout and EndInit calls must stay last, after every property assignment.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void FinishInitializeComponent()
         {
             // 
             // topMentions12Label
