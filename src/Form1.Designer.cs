@@ -4,7 +4,6 @@ namespace testabc
     {
         private void InitializeComponent()
         {
-            int[] bits;
             components = new System.ComponentModel.Container();
             tabControl = new System.Windows.Forms.TabControl();
             generalStatsTab = new System.Windows.Forms.TabPage();
@@ -1597,30 +1596,24 @@ namespace testabc
             // 
             wordsTweetUpDown.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             wordsTweetUpDown.Location = new System.Drawing.Point(92, 35);
-            System.Windows.Forms.NumericUpDown wordsTweetMaxTarget = wordsTweetUpDown;
-            bits = new int[] {
+            wordsTweetUpDown.Maximum = new decimal(new int[] {
             15,
             0,
             0,
-            0};
-            wordsTweetMaxTarget.Maximum = new decimal(bits);
-            System.Windows.Forms.NumericUpDown wordsTweetMinTarget = wordsTweetUpDown;
-            bits = new int[] {
+            0});
+            wordsTweetUpDown.Minimum = new decimal(new int[] {
             5,
             0,
             0,
-            0};
-            wordsTweetMinTarget.Minimum = new decimal(bits);
+            0});
             wordsTweetUpDown.Name = "wordsTweetUpDown";
             wordsTweetUpDown.Size = new System.Drawing.Size(82, 24);
             wordsTweetUpDown.TabIndex = 33;
-            System.Windows.Forms.NumericUpDown wordsTweetValueTarget = wordsTweetUpDown;
-            bits = new int[] {
+            wordsTweetUpDown.Value = new decimal(new int[] {
             5,
             0,
             0,
-            0};
-            wordsTweetValueTarget.Value = new decimal(bits);
+            0});
             wordsTweetUpDown.ValueChanged += new System.EventHandler(wordsTweetUpDown_ValueChanged);
             // 
             // label3
@@ -1637,30 +1630,24 @@ namespace testabc
             // 
             wordsUpDown.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             wordsUpDown.Location = new System.Drawing.Point(6, 35);
-            System.Windows.Forms.NumericUpDown wordsMaxTarget = wordsUpDown;
-            bits = new int[] {
+            wordsUpDown.Maximum = new decimal(new int[] {
             15,
             0,
             0,
-            0};
-            wordsMaxTarget.Maximum = new decimal(bits);
-            System.Windows.Forms.NumericUpDown wordsMinTarget = wordsUpDown;
-            bits = new int[] {
+            0});
+            wordsUpDown.Minimum = new decimal(new int[] {
             5,
             0,
             0,
-            0};
-            wordsMinTarget.Minimum = new decimal(bits);
+            0});
             wordsUpDown.Name = "wordsUpDown";
             wordsUpDown.Size = new System.Drawing.Size(82, 24);
             wordsUpDown.TabIndex = 31;
-            System.Windows.Forms.NumericUpDown wordsValueTarget = wordsUpDown;
-            bits = new int[] {
+            wordsUpDown.Value = new decimal(new int[] {
             5,
             0,
             0,
-            0};
-            wordsValueTarget.Value = new decimal(bits);
+            0});
             wordsUpDown.ValueChanged += new System.EventHandler(wordsUpDown_ValueChanged);
             // 
             // wordTweet13Label
@@ -2169,30 +2156,24 @@ namespace testabc
             // 
             hashtagTweetUpDown.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             hashtagTweetUpDown.Location = new System.Drawing.Point(92, 35);
-            System.Windows.Forms.NumericUpDown hashtagTweetMaxTarget = hashtagTweetUpDown;
-            bits = new int[] {
+            hashtagTweetUpDown.Maximum = new decimal(new int[] {
             15,
             0,
             0,
-            0};
-            hashtagTweetMaxTarget.Maximum = new decimal(bits);
-            System.Windows.Forms.NumericUpDown hashtagTweetMinTarget = hashtagTweetUpDown;
-            bits = new int[] {
+            0});
+            hashtagTweetUpDown.Minimum = new decimal(new int[] {
             5,
             0,
             0,
-            0};
-            hashtagTweetMinTarget.Minimum = new decimal(bits);
+            0});
             hashtagTweetUpDown.Name = "hashtagTweetUpDown";
             hashtagTweetUpDown.Size = new System.Drawing.Size(82, 24);
             hashtagTweetUpDown.TabIndex = 33;
-            System.Windows.Forms.NumericUpDown hashtagTweetValueTarget = hashtagTweetUpDown;
-            bits = new int[] {
+            hashtagTweetUpDown.Value = new decimal(new int[] {
             5,
             0,
             0,
-            0};
-            hashtagTweetValueTarget.Value = new decimal(bits);
+            0});
             hashtagTweetUpDown.ValueChanged += new System.EventHandler(hashtagTweetUpDown_ValueChanged);
             // 
             // label6
@@ -2209,30 +2190,24 @@ namespace testabc
             // 
             hashtagUpDown.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             hashtagUpDown.Location = new System.Drawing.Point(6, 35);
-            System.Windows.Forms.NumericUpDown hashtagMaxTarget = hashtagUpDown;
-            bits = new int[] {
+            hashtagUpDown.Maximum = new decimal(new int[] {
             15,
             0,
             0,
-            0};
-            hashtagMaxTarget.Maximum = new decimal(bits);
-            System.Windows.Forms.NumericUpDown hashtagMinTarget = hashtagUpDown;
-            bits = new int[] {
+            0});
+            hashtagUpDown.Minimum = new decimal(new int[] {
             5,
             0,
             0,
-            0};
-            hashtagMinTarget.Minimum = new decimal(bits);
+            0});
             hashtagUpDown.Name = "hashtagUpDown";
             hashtagUpDown.Size = new System.Drawing.Size(82, 24);
             hashtagUpDown.TabIndex = 31;
-            System.Windows.Forms.NumericUpDown hashtagValueTarget = hashtagUpDown;
-            bits = new int[] {
+            hashtagUpDown.Value = new decimal(new int[] {
             5,
             0,
             0,
-            0};
-            hashtagValueTarget.Value = new decimal(bits);
+            0});
             hashtagUpDown.ValueChanged += new System.EventHandler(hashtagUpDown_ValueChanged);
             // 
             // hashtagTweet13Label
@@ -2426,7 +2401,6 @@ namespace testabc
         }
 
         private void ContinueInitializeComponent() {
-            int[] bits;
             topHashtag15Label.Text = "label42";
             topHashtag15Label.Click += new System.EventHandler(topHashtag15Label_Click);     
             // 
@@ -2747,30 +2721,24 @@ namespace testabc
             // 
             usersTweetUpDown.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             usersTweetUpDown.Location = new System.Drawing.Point(92, 35);
-            System.Windows.Forms.NumericUpDown usersTweetMaxTarget = usersTweetUpDown;
-            bits = new int[] {
+            usersTweetUpDown.Maximum = new decimal(new int[] {
             15,
             0,
             0,
-            0};
-            usersTweetMaxTarget.Maximum = new decimal(bits);
-            System.Windows.Forms.NumericUpDown usersTweetMinTarget = usersTweetUpDown;
-            bits = new int[] {
+            0});
+            usersTweetUpDown.Minimum = new decimal(new int[] {
             5,
             0,
             0,
-            0};
-            usersTweetMinTarget.Minimum = new decimal(bits);
+            0});
             usersTweetUpDown.Name = "usersTweetUpDown";
             usersTweetUpDown.Size = new System.Drawing.Size(82, 24);
             usersTweetUpDown.TabIndex = 33;
-            System.Windows.Forms.NumericUpDown usersTweetValueTarget = usersTweetUpDown;
-            bits = new int[] {
+            usersTweetUpDown.Value = new decimal(new int[] {
             5,
             0,
             0,
-            0};
-            usersTweetValueTarget.Value = new decimal(bits);
+            0});
             usersTweetUpDown.ValueChanged += new System.EventHandler(usersTweetUpDown_ValueChanged);
             // 
             // label8
@@ -2787,30 +2755,24 @@ namespace testabc
             // 
             usersUpDown.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             usersUpDown.Location = new System.Drawing.Point(6, 35);
-            System.Windows.Forms.NumericUpDown usersMaxTarget = usersUpDown;
-            bits = new int[] {
+            usersUpDown.Maximum = new decimal(new int[] {
             15,
             0,
             0,
-            0};
-            usersMaxTarget.Maximum = new decimal(bits);
-            System.Windows.Forms.NumericUpDown usersMinTarget = usersUpDown;
-            bits = new int[] {
+            0});
+            usersUpDown.Minimum = new decimal(new int[] {
             5,
             0,
             0,
-            0};
-            usersMinTarget.Minimum = new decimal(bits);
+            0});
             usersUpDown.Name = "usersUpDown";
             usersUpDown.Size = new System.Drawing.Size(82, 24);
             usersUpDown.TabIndex = 31;
-            System.Windows.Forms.NumericUpDown usersValueTarget = usersUpDown;
-            bits = new int[] {
+            usersUpDown.Value = new decimal(new int[] {
             5,
             0,
             0,
-            0};
-            usersValueTarget.Value = new decimal(bits);
+            0});
             usersUpDown.ValueChanged += new System.EventHandler(usersUpDown_ValueChanged);
             // 
             // userTweet13Label
@@ -3319,30 +3281,24 @@ namespace testabc
             // 
             mentionsTweetUpDown.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             mentionsTweetUpDown.Location = new System.Drawing.Point(94, 35);
-            System.Windows.Forms.NumericUpDown mentionsTweetMaxTarget = mentionsTweetUpDown;
-            bits = new int[] {
+            mentionsTweetUpDown.Maximum = new decimal(new int[] {
             15,
             0,
             0,
-            0};
-            mentionsTweetMaxTarget.Maximum = new decimal(bits);
-            System.Windows.Forms.NumericUpDown mentionsTweetMinTarget = mentionsTweetUpDown;
-            bits = new int[] {
+            0});
+            mentionsTweetUpDown.Minimum = new decimal(new int[] {
             5,
             0,
             0,
-            0};
-            mentionsTweetMinTarget.Minimum = new decimal(bits);
+            0});
             mentionsTweetUpDown.Name = "mentionsTweetUpDown";
             mentionsTweetUpDown.Size = new System.Drawing.Size(82, 24);
             mentionsTweetUpDown.TabIndex = 33;
-            System.Windows.Forms.NumericUpDown mentionsTweetValueTarget = mentionsTweetUpDown;
-            bits = new int[] {
+            mentionsTweetUpDown.Value = new decimal(new int[] {
             5,
             0,
             0,
-            0};
-            mentionsTweetValueTarget.Value = new decimal(bits);
+            0});
             mentionsTweetUpDown.ValueChanged += new System.EventHandler(mentionsTweetUpDown_ValueChanged);
             // 
             // label10
@@ -3359,30 +3315,24 @@ namespace testabc
             // 
             mentionsUpDown.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             mentionsUpDown.Location = new System.Drawing.Point(6, 35);
-            System.Windows.Forms.NumericUpDown mentionsMaxTarget = mentionsUpDown;
-            bits = new int[] {
+            mentionsUpDown.Maximum = new decimal(new int[] {
             15,
             0,
             0,
-            0};
-            mentionsMaxTarget.Maximum = new decimal(bits);
-            System.Windows.Forms.NumericUpDown mentionsMinTarget = mentionsUpDown;
-            bits = new int[] {
+            0});
+            mentionsUpDown.Minimum = new decimal(new int[] {
             5,
             0,
             0,
-            0};
-            mentionsMinTarget.Minimum = new decimal(bits);
+            0});
             mentionsUpDown.Name = "mentionsUpDown";
             mentionsUpDown.Size = new System.Drawing.Size(82, 24);
             mentionsUpDown.TabIndex = 31;
-            System.Windows.Forms.NumericUpDown mentionsValueTarget = mentionsUpDown;
-            bits = new int[] {
+            mentionsUpDown.Value = new decimal(new int[] {
             5,
             0,
             0,
-            0};
-            mentionsValueTarget.Value = new decimal(bits);
+            0});
             mentionsUpDown.ValueChanged += new System.EventHandler(mentionsUpDown_ValueChanged);
             // 
             // mentionsTweet13Label
