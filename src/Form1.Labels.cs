@@ -14,8 +14,7 @@ namespace testabc
             // myDoc.Favorites must hold at least 15 entries, or the indexing below throws
             // IndexOutOfRangeException. Entries 0-4 fill the name and count summary; entries 0-14
             // fill the full list.
-            tweet[] favs = new tweet[15];
-            favs = myDoc.Favorites;
+            tweet[] favs = myDoc.Favorites;
             favorite1Label.Text = favs[0].User;
             favorite2Label.Text = favs[1].User;
             favorite3Label.Text = favs[2].User;
@@ -50,8 +49,7 @@ namespace testabc
         {
             // Top_Mentions must hold at least 15 entries. The first five also fill the summary
             // labels with their counts.
-            word[] mentions = new word[15];
-            mentions = myDoc.Top_Mentions;
+            word[] mentions = myDoc.Top_Mentions;
             mentions1Label.Text = mentions[0].Text;
             mentions2Label.Text = mentions[1].Text;
             mentions3Label.Text = mentions[2].Text;
@@ -83,8 +81,7 @@ namespace testabc
         {
             // Top_Users must hold at least 15 entries. The first five also fill the summary labels
             // with their counts.
-            word[] users = new word[15];
-            users = myDoc.Top_Users;
+            word[] users = myDoc.Top_Users;
             user1Label.Text = users[0].Text;
             user2Label.Text = users[1].Text;
             user3Label.Text = users[2].Text;
@@ -116,8 +113,7 @@ namespace testabc
         {
             // Top_Words must hold at least 15 entries. The first five also fill the summary labels
             // with their counts.
-            word[] words = new word[15];
-            words = myDoc.Top_Words;
+            word[] words = myDoc.Top_Words;
             word1Label.Text = words[0].Text;
             word2Label.Text = words[1].Text;
             word3Label.Text = words[2].Text;
@@ -149,8 +145,7 @@ namespace testabc
         {
             // Top_Hashtags must hold at least 15 entries. The first five also fill the summary
             // labels with their counts.
-            word[] hashtags = new word[15];
-            hashtags = myDoc.Top_Hashtags;
+            word[] hashtags = myDoc.Top_Hashtags;
             hashtag1Label.Text = hashtags[0].Text;
             hashtag2Label.Text = hashtags[1].Text;
             hashtag3Label.Text = hashtags[2].Text;

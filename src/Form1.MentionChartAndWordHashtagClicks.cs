@@ -291,176 +291,145 @@ namespace testabc {
             // is selected.
             word_label_clicked = 1;
             HideAllWordLabels();
-            tweet[] arr = new tweet[15];
             // A false result closes the whole form and ends the handler, so nothing below runs
             // against whatever myDoc holds.
             if(!myDoc.GetRandomWordTweets(topWord1Label.Text)) { Close(); return; }
-            // This replaces the 15-slot array created just above with the sample held by myDoc.
-            arr = myDoc.Word_Display_Tweets;
             // The up-down control's upper bound follows the number of matching posts for this
             // word. If the current Value is above the new Maximum, NumericUpDown lowers the Value
             // to the Maximum.
-            wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
+            wordsTweetUpDown.Maximum = myDoc.Max_Word_Tweets;
             // Refresh repaints synchronously, so the form is redrawn with the new selection before
             // the post labels are filled and shown.
             this.Refresh();
             // The labels are filled from the sample before they are made visible, so old text
             // never shows with the new selection.
-            SetWordTweetLabels(arr);
+            SetWordTweetLabels(myDoc.Word_Display_Tweets);
             ShowAllWordTweetLabels();
         }
         private void topWord2Label_Click(object sender, EventArgs e) {
             word_label_clicked = 2;
             HideAllWordLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord2Label.Text)) { Close(); return; }
-            arr = myDoc.Word_Display_Tweets;
-            wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
+            wordsTweetUpDown.Maximum = myDoc.Max_Word_Tweets;
             this.Refresh();
-            SetWordTweetLabels(arr);
+            SetWordTweetLabels(myDoc.Word_Display_Tweets);
             ShowAllWordTweetLabels();
         }
         private void topWord3Label_Click(object sender, EventArgs e) {
             word_label_clicked = 3;
             HideAllWordLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord3Label.Text)) { Close(); return; }
-            arr = myDoc.Word_Display_Tweets;
-            wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
+            wordsTweetUpDown.Maximum = myDoc.Max_Word_Tweets;
             this.Refresh();
-            SetWordTweetLabels(arr);
+            SetWordTweetLabels(myDoc.Word_Display_Tweets);
             ShowAllWordTweetLabels();
         }
         private void topWord4Label_Click(object sender, EventArgs e) {
             word_label_clicked = 4;
             HideAllWordLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord4Label.Text)) { Close(); return; }
-            arr = myDoc.Word_Display_Tweets;
-            wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
+            wordsTweetUpDown.Maximum = myDoc.Max_Word_Tweets;
             this.Refresh();
-            SetWordTweetLabels(arr);
+            SetWordTweetLabels(myDoc.Word_Display_Tweets);
             ShowAllWordTweetLabels();
         }
         private void topWord5Label_Click(object sender, EventArgs e) {
             word_label_clicked = 5;
             HideAllWordLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord5Label.Text)) { Close(); return; }
-            arr = myDoc.Word_Display_Tweets;
-            wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
+            wordsTweetUpDown.Maximum = myDoc.Max_Word_Tweets;
             this.Refresh();
-            SetWordTweetLabels(arr);
+            SetWordTweetLabels(myDoc.Word_Display_Tweets);
             ShowAllWordTweetLabels();
         }
         private void topWord6Label_Click(object sender, EventArgs e) {
             word_label_clicked = 6;
             HideAllWordLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord6Label.Text)) { Close(); return; }
-            arr = myDoc.Word_Display_Tweets;
-            wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
+            wordsTweetUpDown.Maximum = myDoc.Max_Word_Tweets;
             this.Refresh();
-            SetWordTweetLabels(arr);
+            SetWordTweetLabels(myDoc.Word_Display_Tweets);
             ShowAllWordTweetLabels();
         }
         private void topWord7Label_Click(object sender, EventArgs e) {
             word_label_clicked = 7;
             HideAllWordLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord7Label.Text)) { Close(); return; }
-            arr = myDoc.Word_Display_Tweets;
-            wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
+            wordsTweetUpDown.Maximum = myDoc.Max_Word_Tweets;
             this.Refresh();
-            SetWordTweetLabels(arr);
+            SetWordTweetLabels(myDoc.Word_Display_Tweets);
             ShowAllWordTweetLabels();
         }
         private void topWord8Label_Click(object sender, EventArgs e) {
             word_label_clicked = 8;
             HideAllWordLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord8Label.Text)) { Close(); return; }
-            arr = myDoc.Word_Display_Tweets;
-            wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
+            wordsTweetUpDown.Maximum = myDoc.Max_Word_Tweets;
             this.Refresh();
-            SetWordTweetLabels(arr);
+            SetWordTweetLabels(myDoc.Word_Display_Tweets);
             ShowAllWordTweetLabels();
         }
         private void topWord9Label_Click(object sender, EventArgs e) {
             word_label_clicked = 9;
             HideAllWordLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord9Label.Text)) { Close(); return; }
-            arr = myDoc.Word_Display_Tweets;
-            wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
+            wordsTweetUpDown.Maximum = myDoc.Max_Word_Tweets;
             this.Refresh();
-            SetWordTweetLabels(arr);
+            SetWordTweetLabels(myDoc.Word_Display_Tweets);
             ShowAllWordTweetLabels();
         }
         private void topWord10Label_Click(object sender, EventArgs e) {
             word_label_clicked = 10;
             HideAllWordLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord10Label.Text)) { Close(); return; }
-            arr = myDoc.Word_Display_Tweets;
-            wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
+            wordsTweetUpDown.Maximum = myDoc.Max_Word_Tweets;
             this.Refresh();
-            SetWordTweetLabels(arr);
+            SetWordTweetLabels(myDoc.Word_Display_Tweets);
             ShowAllWordTweetLabels();
         }
         private void topWord11Label_Click(object sender, EventArgs e) {
             word_label_clicked = 11;
             HideAllWordLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord11Label.Text)) { Close(); return; }
-            arr = myDoc.Word_Display_Tweets;
-            wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
+            wordsTweetUpDown.Maximum = myDoc.Max_Word_Tweets;
             this.Refresh();
-            SetWordTweetLabels(arr);
+            SetWordTweetLabels(myDoc.Word_Display_Tweets);
             ShowAllWordTweetLabels();
         }
         private void topWord12Label_Click(object sender, EventArgs e) {
             word_label_clicked = 12;
             HideAllWordLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord12Label.Text)) { Close(); return; }
-            arr = myDoc.Word_Display_Tweets;
-            wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
+            wordsTweetUpDown.Maximum = myDoc.Max_Word_Tweets;
             this.Refresh();
-            SetWordTweetLabels(arr);
+            SetWordTweetLabels(myDoc.Word_Display_Tweets);
             ShowAllWordTweetLabels();
         }
         private void topWord13Label_Click(object sender, EventArgs e) {
             word_label_clicked = 13;
             HideAllWordLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord13Label.Text)) { Close(); return; }
-            arr = myDoc.Word_Display_Tweets;
-            wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
+            wordsTweetUpDown.Maximum = myDoc.Max_Word_Tweets;
             this.Refresh();
-            SetWordTweetLabels(arr);
+            SetWordTweetLabels(myDoc.Word_Display_Tweets);
             ShowAllWordTweetLabels();
         }
         private void topWord14Label_Click(object sender, EventArgs e) {
             word_label_clicked = 14;
             HideAllWordLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord14Label.Text)) { Close(); return; }
-            arr = myDoc.Word_Display_Tweets;
-            wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
+            wordsTweetUpDown.Maximum = myDoc.Max_Word_Tweets;
             this.Refresh();
-            SetWordTweetLabels(arr);
+            SetWordTweetLabels(myDoc.Word_Display_Tweets);
             ShowAllWordTweetLabels();
         }
         private void topWord15Label_Click(object sender, EventArgs e) {
             word_label_clicked = 15;
             HideAllWordLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomWordTweets(topWord15Label.Text)) { Close(); return; }
-            arr = myDoc.Word_Display_Tweets;
-            wordsTweetUpDown.Maximum = (decimal)myDoc.Max_Word_Tweets;
+            wordsTweetUpDown.Maximum = myDoc.Max_Word_Tweets;
             this.Refresh();
-            SetWordTweetLabels(arr);
+            SetWordTweetLabels(myDoc.Word_Display_Tweets);
             ShowAllWordTweetLabels();
         }
         /// <summary>
@@ -472,171 +441,141 @@ namespace testabc {
             // Recorded before Refresh, so the forced repaint draws with this hashtag selected.
             hashtag_label_clicked = 1;
             HideAllHashtagLabels();
-            tweet[] arr = new tweet[15];
             // A false result closes the form and ends the handler.
             if (!myDoc.GetRandomHashtagTweets(topHashtag1Label.Text)) { Close(); return; }
-            arr = myDoc.Hashtag_Display_Tweets;
             // The upper bound of hashtagTweetUpDown tracks the number of matching posts for the
             // clicked hashtag. A Value above it is lowered to the new Maximum.
-            hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
+            hashtagTweetUpDown.Maximum = myDoc.Max_Hashtag_Tweets;
             // The repaint happens before the post labels are filled and shown, as in the word
             // handlers.
             this.Refresh();
-            SetHashtagTweetLabels(arr);
+            SetHashtagTweetLabels(myDoc.Hashtag_Display_Tweets);
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag2Label_Click(object sender, EventArgs e) {
             hashtag_label_clicked = 2;
             HideAllHashtagLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag2Label.Text)) { Close(); return; }
-            arr = myDoc.Hashtag_Display_Tweets;
-            hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
+            hashtagTweetUpDown.Maximum = myDoc.Max_Hashtag_Tweets;
             this.Refresh();
-            SetHashtagTweetLabels(arr);
+            SetHashtagTweetLabels(myDoc.Hashtag_Display_Tweets);
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag3Label_Click(object sender, EventArgs e) {
             hashtag_label_clicked = 3;
             HideAllHashtagLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag3Label.Text)) { Close(); return; }
-            arr = myDoc.Hashtag_Display_Tweets;
-            hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
+            hashtagTweetUpDown.Maximum = myDoc.Max_Hashtag_Tweets;
             this.Refresh();
-            SetHashtagTweetLabels(arr);
+            SetHashtagTweetLabels(myDoc.Hashtag_Display_Tweets);
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag4Label_Click(object sender, EventArgs e) {
             hashtag_label_clicked = 4;
             HideAllHashtagLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag4Label.Text)) { Close(); return; }
-            arr = myDoc.Hashtag_Display_Tweets;
-            hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
+            hashtagTweetUpDown.Maximum = myDoc.Max_Hashtag_Tweets;
             this.Refresh();
-            SetHashtagTweetLabels(arr);
+            SetHashtagTweetLabels(myDoc.Hashtag_Display_Tweets);
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag5Label_Click(object sender, EventArgs e) {
             hashtag_label_clicked = 5;
             HideAllHashtagLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag5Label.Text)) { Close(); return; }
-            arr = myDoc.Hashtag_Display_Tweets;
-            hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
+            hashtagTweetUpDown.Maximum = myDoc.Max_Hashtag_Tweets;
             this.Refresh();
-            SetHashtagTweetLabels(arr);
+            SetHashtagTweetLabels(myDoc.Hashtag_Display_Tweets);
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag6Label_Click(object sender, EventArgs e) {
             hashtag_label_clicked = 6;
             HideAllHashtagLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag6Label.Text)) { Close(); return; }
-            arr = myDoc.Hashtag_Display_Tweets;
-            hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
+            hashtagTweetUpDown.Maximum = myDoc.Max_Hashtag_Tweets;
             this.Refresh();
-            SetHashtagTweetLabels(arr);
+            SetHashtagTweetLabels(myDoc.Hashtag_Display_Tweets);
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag7Label_Click(object sender, EventArgs e) {
             hashtag_label_clicked = 7;
             HideAllHashtagLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag7Label.Text)) { Close(); return; }
-            arr = myDoc.Hashtag_Display_Tweets;
-            hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
+            hashtagTweetUpDown.Maximum = myDoc.Max_Hashtag_Tweets;
             this.Refresh();
-            SetHashtagTweetLabels(arr);
+            SetHashtagTweetLabels(myDoc.Hashtag_Display_Tweets);
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag8Label_Click(object sender, EventArgs e) {
             hashtag_label_clicked = 8;
             HideAllHashtagLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag8Label.Text)) { Close(); return; }
-            arr = myDoc.Hashtag_Display_Tweets;
-            hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
+            hashtagTweetUpDown.Maximum = myDoc.Max_Hashtag_Tweets;
             this.Refresh();
-            SetHashtagTweetLabels(arr);
+            SetHashtagTweetLabels(myDoc.Hashtag_Display_Tweets);
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag9Label_Click(object sender, EventArgs e) {
             hashtag_label_clicked = 9;
             HideAllHashtagLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag9Label.Text)) { Close(); return; }
-            arr = myDoc.Hashtag_Display_Tweets;
-            hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
+            hashtagTweetUpDown.Maximum = myDoc.Max_Hashtag_Tweets;
             this.Refresh();
-            SetHashtagTweetLabels(arr);
+            SetHashtagTweetLabels(myDoc.Hashtag_Display_Tweets);
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag10Label_Click(object sender, EventArgs e) {
             hashtag_label_clicked = 10;
             HideAllHashtagLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag10Label.Text)) { Close(); return; }
-            arr = myDoc.Hashtag_Display_Tweets;
-            hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
+            hashtagTweetUpDown.Maximum = myDoc.Max_Hashtag_Tweets;
             this.Refresh();
-            SetHashtagTweetLabels(arr);
+            SetHashtagTweetLabels(myDoc.Hashtag_Display_Tweets);
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag11Label_Click(object sender, EventArgs e) {
             hashtag_label_clicked = 11;
             HideAllHashtagLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag11Label.Text)) { Close(); return; }
-            arr = myDoc.Hashtag_Display_Tweets;
-            hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
+            hashtagTweetUpDown.Maximum = myDoc.Max_Hashtag_Tweets;
             this.Refresh();
-            SetHashtagTweetLabels(arr);
+            SetHashtagTweetLabels(myDoc.Hashtag_Display_Tweets);
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag12Label_Click(object sender, EventArgs e) {
             hashtag_label_clicked = 12;
             HideAllHashtagLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag12Label.Text)) { Close(); return; }
-            arr = myDoc.Hashtag_Display_Tweets;
-            hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
+            hashtagTweetUpDown.Maximum = myDoc.Max_Hashtag_Tweets;
             this.Refresh();
-            SetHashtagTweetLabels(arr);
+            SetHashtagTweetLabels(myDoc.Hashtag_Display_Tweets);
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag13Label_Click(object sender, EventArgs e) {
             hashtag_label_clicked = 13;
             HideAllHashtagLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag13Label.Text)) { Close(); return; }
-            arr = myDoc.Hashtag_Display_Tweets;
-            hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
+            hashtagTweetUpDown.Maximum = myDoc.Max_Hashtag_Tweets;
             this.Refresh();
-            SetHashtagTweetLabels(arr);
+            SetHashtagTweetLabels(myDoc.Hashtag_Display_Tweets);
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag14Label_Click(object sender, EventArgs e) {
             hashtag_label_clicked = 14;
             HideAllHashtagLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag14Label.Text)) { Close(); return; }
-            arr = myDoc.Hashtag_Display_Tweets;
-            hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
+            hashtagTweetUpDown.Maximum = myDoc.Max_Hashtag_Tweets;
             this.Refresh();
-            SetHashtagTweetLabels(arr);
+            SetHashtagTweetLabels(myDoc.Hashtag_Display_Tweets);
             ShowAllHashtagTweetLabels();
         }
         private void topHashtag15Label_Click(object sender, EventArgs e) {
             hashtag_label_clicked = 15;
             HideAllHashtagLabels();
-            tweet[] arr = new tweet[15];
             if (!myDoc.GetRandomHashtagTweets(topHashtag15Label.Text)) { Close(); return; }
-            arr = myDoc.Hashtag_Display_Tweets;
-            hashtagTweetUpDown.Maximum = (decimal)myDoc.Max_Hashtag_Tweets;
+            hashtagTweetUpDown.Maximum = myDoc.Max_Hashtag_Tweets;
             this.Refresh();
-            SetHashtagTweetLabels(arr);
+            SetHashtagTweetLabels(myDoc.Hashtag_Display_Tweets);
             ShowAllHashtagTweetLabels();
         }
     }

@@ -16,11 +16,9 @@ namespace testabc {
 			// Hides the ranked mention list before the sampled posts take its place, so the two
 			// never show at once.
 			HideAllMentionsLabels ();
-			tweet[] f = new tweet[15];
 			// Picks a new random sample of posts containing this label's text. A false return
 			// closes the form.
 			if (!myDoc.GetRandomMentionTweets (topMentions1Label.Text)) { this.Close (); return; }
-			f = myDoc.Mention_Display_Tweets;
 			// Limits the spinner to the number of posts available for this mention. If the new
 			// maximum is below the current value, NumericUpDown lowers the value and raises
 			// ValueChanged. The index is already stored by then, so that handler shows the tweet
@@ -30,161 +28,133 @@ namespace testabc {
 			// written in.
 			this.Refresh ();
 			// Fills the tweet labels from the display array that the sampling call just rebuilt.
-			this.SetMentionTweetLabels (f);
+			this.SetMentionTweetLabels (myDoc.Mention_Display_Tweets);
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions2Label_Click(object sender, System.EventArgs e) {
 			mention_label_clicked = 2;
 			HideAllMentionsLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions2Label.Text)) { this.Close (); return; }
-			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
-			this.SetMentionTweetLabels (f);
+			this.SetMentionTweetLabels (myDoc.Mention_Display_Tweets);
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions3Label_Click(object sender, System.EventArgs e) {
 			mention_label_clicked = 3;
 			HideAllMentionsLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions3Label.Text)) { this.Close (); return; }
-			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
-			this.SetMentionTweetLabels (f);
+			this.SetMentionTweetLabels (myDoc.Mention_Display_Tweets);
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions4Label_Click(object sender, System.EventArgs e) {
 			mention_label_clicked = 4;
 			HideAllMentionsLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions4Label.Text)) { this.Close (); return; }
-			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
-			this.SetMentionTweetLabels (f);
+			this.SetMentionTweetLabels (myDoc.Mention_Display_Tweets);
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions5Label_Click(object sender, System.EventArgs e) {
 			mention_label_clicked = 5;
 			HideAllMentionsLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions5Label.Text)) { this.Close (); return; }
-			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
-			this.SetMentionTweetLabels (f);
+			this.SetMentionTweetLabels (myDoc.Mention_Display_Tweets);
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions6Label_Click(object sender, System.EventArgs e) {
 			mention_label_clicked = 6;
 			HideAllMentionsLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions6Label.Text)) { this.Close (); return; }
-			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
-			this.SetMentionTweetLabels (f);
+			this.SetMentionTweetLabels (myDoc.Mention_Display_Tweets);
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions7Label_Click(object sender, System.EventArgs e) {
 			mention_label_clicked = 7;
 			HideAllMentionsLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions7Label.Text)) { this.Close (); return; }
-			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
-			this.SetMentionTweetLabels (f);
+			this.SetMentionTweetLabels (myDoc.Mention_Display_Tweets);
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions8Label_Click(object sender, System.EventArgs e) {
 			mention_label_clicked = 8;
 			HideAllMentionsLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions8Label.Text)) { this.Close (); return; }
-			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
-			this.SetMentionTweetLabels (f);
+			this.SetMentionTweetLabels (myDoc.Mention_Display_Tweets);
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions9Label_Click(object sender, System.EventArgs e) {
 			mention_label_clicked = 9;
 			HideAllMentionsLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions9Label.Text)) { this.Close (); return; }
-			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
-			this.SetMentionTweetLabels (f);
+			this.SetMentionTweetLabels (myDoc.Mention_Display_Tweets);
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions10Label_Click(object sender, System.EventArgs e) {
 			mention_label_clicked = 10;
 			HideAllMentionsLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions10Label.Text)) { this.Close (); return; }
-			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
-			this.SetMentionTweetLabels (f);
+			this.SetMentionTweetLabels (myDoc.Mention_Display_Tweets);
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions11Label_Click(object sender, System.EventArgs e) {
 			mention_label_clicked = 11;
 			HideAllMentionsLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions11Label.Text)) { this.Close (); return; }
-			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
-			this.SetMentionTweetLabels (f);
+			this.SetMentionTweetLabels (myDoc.Mention_Display_Tweets);
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions12Label_Click(object sender, System.EventArgs e) {
 			mention_label_clicked = 12;
 			HideAllMentionsLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions12Label.Text)) { this.Close (); return; }
-			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
-			this.SetMentionTweetLabels (f);
+			this.SetMentionTweetLabels (myDoc.Mention_Display_Tweets);
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions13Label_Click(object sender, System.EventArgs e) {
 			mention_label_clicked = 13;
 			HideAllMentionsLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions13Label.Text)) { this.Close (); return; }
-			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
-			this.SetMentionTweetLabels (f);
+			this.SetMentionTweetLabels (myDoc.Mention_Display_Tweets);
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions14Label_Click(object sender, System.EventArgs e) {
 			mention_label_clicked = 14;
 			HideAllMentionsLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions14Label.Text)) { this.Close (); return; }
-			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
-			this.SetMentionTweetLabels (f);
+			this.SetMentionTweetLabels (myDoc.Mention_Display_Tweets);
 			this.ShowAllMentionTweetLabels ();
 		}
 		private void topMentions15Label_Click(object sender, System.EventArgs e) {
 			mention_label_clicked = 15;
 			HideAllMentionsLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomMentionTweets (topMentions15Label.Text)) { this.Close (); return; }
-			f = myDoc.Mention_Display_Tweets;
 			this.mentionsTweetUpDown.Maximum = myDoc.Max_Mention_Tweets;
 			this.Refresh ();
-			this.SetMentionTweetLabels (f);
+			this.SetMentionTweetLabels (myDoc.Mention_Display_Tweets);
 			this.ShowAllMentionTweetLabels ();
 		}
 		
@@ -198,170 +168,140 @@ namespace testabc {
 			// no user is selected.
 			user_label_clicked = 1;
 			HideAllUserLabels ();
-			tweet[] f = new tweet[15];
 			// A false return from the sampling call closes the form.
 			if (!myDoc.GetRandomUserTweets (topUser1Label.Text)) { this.Close (); return; }
-			f = myDoc.User_Display_Tweets;
 			// Ties the spinner's upper bound to this user's post count. Lowering it can clamp the
 			// value and raise ValueChanged, which reshows the labels because the index is already
 			// set.
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
-			this.SetUserTweetLabels (f);
+			this.SetUserTweetLabels (myDoc.User_Display_Tweets);
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser2Label_Click(object sender, System.EventArgs e) {
 			user_label_clicked = 2;
 			HideAllUserLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser2Label.Text)) { this.Close (); return; }
-			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
-			this.SetUserTweetLabels (f);
+			this.SetUserTweetLabels (myDoc.User_Display_Tweets);
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser3Label_Click(object sender, System.EventArgs e) {
 			user_label_clicked = 3;
 			HideAllUserLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser3Label.Text)) { this.Close (); return; }
-			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
-			this.SetUserTweetLabels (f);
+			this.SetUserTweetLabels (myDoc.User_Display_Tweets);
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser4Label_Click(object sender, System.EventArgs e) {
 			user_label_clicked = 4;
 			HideAllUserLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser4Label.Text)) { this.Close (); return; }
-			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
-			this.SetUserTweetLabels (f);
+			this.SetUserTweetLabels (myDoc.User_Display_Tweets);
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser5Label_Click(object sender, System.EventArgs e) {
 			user_label_clicked = 5;
 			HideAllUserLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser5Label.Text)) { this.Close (); return; }
-			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
-			this.SetUserTweetLabels (f);
+			this.SetUserTweetLabels (myDoc.User_Display_Tweets);
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser6Label_Click(object sender, System.EventArgs e) {
 			user_label_clicked = 6;
 			HideAllUserLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser6Label.Text)) { this.Close (); return; }
-			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
-			this.SetUserTweetLabels (f);
+			this.SetUserTweetLabels (myDoc.User_Display_Tweets);
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser7Label_Click(object sender, System.EventArgs e) {
 			user_label_clicked = 7;
 			HideAllUserLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser7Label.Text)) { this.Close (); return; }
-			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
-			this.SetUserTweetLabels (f);
+			this.SetUserTweetLabels (myDoc.User_Display_Tweets);
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser8Label_Click(object sender, System.EventArgs e) {
 			user_label_clicked = 8;
 			HideAllUserLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser8Label.Text)) { this.Close (); return; }
-			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
-			this.SetUserTweetLabels (f);
+			this.SetUserTweetLabels (myDoc.User_Display_Tweets);
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser9Label_Click(object sender, System.EventArgs e) {
 			user_label_clicked = 9;
 			HideAllUserLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser9Label.Text)) { this.Close (); return; }
-			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
-			this.SetUserTweetLabels (f);
+			this.SetUserTweetLabels (myDoc.User_Display_Tweets);
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser10Label_Click(object sender, System.EventArgs e) {
 			user_label_clicked = 10;
 			HideAllUserLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser10Label.Text)) { this.Close (); return; }
-			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
-			this.SetUserTweetLabels (f);
+			this.SetUserTweetLabels (myDoc.User_Display_Tweets);
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser11Label_Click(object sender, System.EventArgs e) {
 			user_label_clicked = 11;
 			HideAllUserLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser11Label.Text)) { this.Close (); return; }
-			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
-			this.SetUserTweetLabels (f);
+			this.SetUserTweetLabels (myDoc.User_Display_Tweets);
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser12Label_Click(object sender, System.EventArgs e) {
 			user_label_clicked = 12;
 			HideAllUserLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser12Label.Text)) { this.Close (); return; }
-			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
-			this.SetUserTweetLabels (f);
+			this.SetUserTweetLabels (myDoc.User_Display_Tweets);
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser13Label_Click(object sender, System.EventArgs e) {
 			user_label_clicked = 13;
 			HideAllUserLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser13Label.Text)) { this.Close (); return; }
-			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
-			this.SetUserTweetLabels (f);
+			this.SetUserTweetLabels (myDoc.User_Display_Tweets);
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser14Label_Click(object sender, System.EventArgs e) {
 			user_label_clicked = 14;
 			HideAllUserLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser14Label.Text)) { this.Close (); return; }
-			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
-			this.SetUserTweetLabels (f);
+			this.SetUserTweetLabels (myDoc.User_Display_Tweets);
 			this.ShowAllUserTweetLabels ();
 		}
 		private void topUser15Label_Click(object sender, System.EventArgs e) {
 			user_label_clicked = 15;
 			HideAllUserLabels ();
-			tweet[] f = new tweet[15];
 			if (!myDoc.GetRandomUserTweets (topUser15Label.Text)) { this.Close (); return; }
-			f = myDoc.User_Display_Tweets;
 			this.usersTweetUpDown.Maximum = myDoc.Max_User_Tweets;
 			this.Refresh ();
-			this.SetUserTweetLabels (f);
+			this.SetUserTweetLabels (myDoc.User_Display_Tweets);
 			this.ShowAllUserTweetLabels ();
 		}
 		
@@ -506,11 +446,9 @@ namespace testabc {
 				if (!myDoc.GetRandomWordTweets (this.topWord15Label.Text))
 					{ this.Close (); return; }
 			} else return;
-			tweet[] f = new tweet[15];
 			// Reads the display array rebuilt by the sampling call above, so it must come after
 			// the branch.
-			f = myDoc.Word_Display_Tweets;
-			this.SetWordTweetLabels(f);
+			this.SetWordTweetLabels(myDoc.Word_Display_Tweets);
 			this.ShowAllWordTweetLabels ();
 		}
 		private void hashtagRefreshButton_Click(object sender, System.EventArgs e)
@@ -563,9 +501,7 @@ namespace testabc {
 				if (!myDoc.GetRandomHashtagTweets (this.topHashtag15Label.Text))
 					{ this.Close (); return; }
 			} else return;
-			tweet[] f = new tweet[15];
-			f = myDoc.Hashtag_Display_Tweets;
-			this.SetHashtagTweetLabels(f);
+			this.SetHashtagTweetLabels(myDoc.Hashtag_Display_Tweets);
 			this.ShowAllHashtagTweetLabels ();
 		}
 		private void usersRefreshButton_Click(object sender, System.EventArgs e)
@@ -618,9 +554,7 @@ namespace testabc {
 				if (!myDoc.GetRandomUserTweets (this.topUser15Label.Text))
 					{ this.Close (); return; }
 			} else return;
-			tweet[] f = new tweet[15];
-			f = myDoc.User_Display_Tweets;
-			this.SetUserTweetLabels(f);
+			this.SetUserTweetLabels(myDoc.User_Display_Tweets);
 			this.ShowAllUserTweetLabels ();
 		}
 		private void mentionsRefreshButton_Click(object sender, System.EventArgs e)
@@ -673,9 +607,7 @@ namespace testabc {
 				if (!myDoc.GetRandomMentionTweets (this.topMentions15Label.Text))
 					{ this.Close (); return; }
 			} else return;
-			tweet[] f = new tweet[15];
-			f = myDoc.Mention_Display_Tweets;
-			this.SetMentionTweetLabels(f);
+			this.SetMentionTweetLabels(myDoc.Mention_Display_Tweets);
 			this.ShowAllMentionTweetLabels ();
 		}
 		
@@ -793,42 +725,39 @@ namespace testabc {
 		/// </summary>
 		private void SetRetweetData()
 		{
-			tweet[] f = new tweet[15];
-			// Whatever array the document holds replaces the one allocated above, so its length,
-			// not 15, decides which indexes are valid.
-			f = myDoc.Retweets;
+			tweet[] retweets = myDoc.Retweets;
 			// Only the first five posts get user and count labels. For example, entry 0 fills
 			// rt1Label with its user and rtCount1Label with its retweet count.
-			rt1Label.Text = f[0].User;
-			rt2Label.Text = f[1].User;
-			rt3Label.Text = f[2].User;
-			rt4Label.Text = f[3].User;
-			rt5Label.Text = f[4].User;
+			rt1Label.Text = retweets[0].User;
+			rt2Label.Text = retweets[1].User;
+			rt3Label.Text = retweets[2].User;
+			rt4Label.Text = retweets[3].User;
+			rt5Label.Text = retweets[4].User;
 			// The counts are written with ToString using the current culture's number format.
-			rtCount1Label.Text = f[0].Retweets.ToString();
-			rtCount2Label.Text = f[1].Retweets.ToString();
-			rtCount3Label.Text = f[2].Retweets.ToString();
-			rtCount4Label.Text = f[3].Retweets.ToString();
-			rtCount5Label.Text = f[4].Retweets.ToString();
+			rtCount1Label.Text = retweets[0].Retweets.ToString();
+			rtCount2Label.Text = retweets[1].Retweets.ToString();
+			rtCount3Label.Text = retweets[2].Retweets.ToString();
+			rtCount4Label.Text = retweets[3].Retweets.ToString();
+			rtCount5Label.Text = retweets[4].Retweets.ToString();
 			// All fifteen posts, entries 0 to 14, get a text label through ConvertRFTweetToLabel.
 			// The first five therefore appear both here and in the user and count labels.
-			topRT1Label.Text = ConvertRFTweetToLabel (f[0]);
-			topRT2Label.Text = ConvertRFTweetToLabel (f[1]);
-			topRT3Label.Text = ConvertRFTweetToLabel (f[2]);
-			topRT4Label.Text = ConvertRFTweetToLabel (f[3]);
-			topRT5Label.Text = ConvertRFTweetToLabel (f[4]);
-			topRT6Label.Text = ConvertRFTweetToLabel (f[5]);
-			topRT7Label.Text = ConvertRFTweetToLabel (f[6]);
-			topRT8Label.Text = ConvertRFTweetToLabel (f[7]);
-			topRT9Label.Text = ConvertRFTweetToLabel (f[8]);
-			topRT10Label.Text = ConvertRFTweetToLabel (f[9]);
-			topRT11Label.Text = ConvertRFTweetToLabel (f[10]);
-			topRT12Label.Text = ConvertRFTweetToLabel (f[11]);
-			topRT13Label.Text = ConvertRFTweetToLabel (f[12]);
-			topRT14Label.Text = ConvertRFTweetToLabel (f[13]);
-			topRT15Label.Text = ConvertRFTweetToLabel (f[14]);
-			// The labels are made visible only after all fifteen texts are set, so no half-filled
-			// list is shown.
+			topRT1Label.Text = ConvertRFTweetToLabel (retweets[0]);
+			topRT2Label.Text = ConvertRFTweetToLabel (retweets[1]);
+			topRT3Label.Text = ConvertRFTweetToLabel (retweets[2]);
+			topRT4Label.Text = ConvertRFTweetToLabel (retweets[3]);
+			topRT5Label.Text = ConvertRFTweetToLabel (retweets[4]);
+			topRT6Label.Text = ConvertRFTweetToLabel (retweets[5]);
+			topRT7Label.Text = ConvertRFTweetToLabel (retweets[6]);
+			topRT8Label.Text = ConvertRFTweetToLabel (retweets[7]);
+			topRT9Label.Text = ConvertRFTweetToLabel (retweets[8]);
+			topRT10Label.Text = ConvertRFTweetToLabel (retweets[9]);
+			topRT11Label.Text = ConvertRFTweetToLabel (retweets[10]);
+			topRT12Label.Text = ConvertRFTweetToLabel (retweets[11]);
+			topRT13Label.Text = ConvertRFTweetToLabel (retweets[12]);
+			topRT14Label.Text = ConvertRFTweetToLabel (retweets[13]);
+			topRT15Label.Text = ConvertRFTweetToLabel (retweets[14]);
+			// The labels are placed only after all fifteen texts are set, since each one's position
+			// follows the height of the one above.
 			this.ShowAllRetweetTweetLabels ();
 		}
 	}
