@@ -40,7 +40,7 @@ namespace testabc
         /// Total number of tweet line numbers listed for the last term looked up in each category,
         /// set by the matching GetRandom method before it samples.
         /// </summary>
-        private int word_uses, hashtag_uses, user_uses, mentions_uses;
+        private int word_uses, hashtag_uses, user_uses, mention_uses;
 
         public tweet[] Retweets { get { return retweets; } }
         public tweet[] Favorites { get { return favorites; } }
@@ -71,7 +71,7 @@ namespace testabc
         public int Word_Uses { get { return word_uses; } }
         public int Hashtag_Uses { get { return hashtag_uses; } }
         public int User_Uses { get { return user_uses; } }
-        public int Mention_Uses { get { return mentions_uses; } }
+        public int Mention_Uses { get { return mention_uses; } }
 
         /// <summary>
         /// Every array is sized 15 because each loader fills exactly 15 slots; the totals start
@@ -485,21 +485,21 @@ namespace testabc
                             random_placement[i] = Convert.ToInt32(split_list[r.Next(split_list.Length)]);
                             if (i != 0)
                             {
-                                bool not_unique = false;
+                                bool unique = false;
                                 // Draws again until the new pick differs from every earlier pick.
                                 // The list holds 15 or more different numbers here, so this always
                                 // finishes.
-                                while (!not_unique) //constantly runs while there are same elements
+                                while (!unique) //constantly runs while there are same elements
                                 {
                                     for (int j = 0; j < i; j++)
                                     {
                                         if (random_placement[j] == random_placement[i])
                                         {
                                             random_placement[i] = Convert.ToInt32(split_list[r.Next(split_list.Length)]);
-                                            not_unique = false;
+                                            unique = false;
                                             break;
                                         }
-                                        else not_unique = true;
+                                        else unique = true;
                                     }
                                 }
                             }
@@ -609,18 +609,18 @@ namespace testabc
                             {
                                 // Loops until the pick differs from every earlier pick; this needs
                                 // at least 15 distinct line numbers in the list to finish.
-                                bool not_unique = false;
-                                while (!not_unique) //constantly runs while there are same elements
+                                bool unique = false;
+                                while (!unique) //constantly runs while there are same elements
                                 {
                                     for (int j = 0; j < i; j++)
                                     {
                                         if (random_placement[j] == random_placement[i])
                                         {
                                             random_placement[i] = Convert.ToInt32(split_list[r.Next(split_list.Length)]);
-                                            not_unique = false;
+                                            unique = false;
                                             break;
                                         }
-                                        else not_unique = true;
+                                        else unique = true;
                                     }
                                 }
                             }
@@ -723,18 +723,18 @@ namespace testabc
                             {
                                 // Loops until the pick differs from every earlier pick; this needs
                                 // at least 15 distinct line numbers in the list to finish.
-                                bool not_unique = false;
-                                while (!not_unique) //constantly runs while there are same elements
+                                bool unique = false;
+                                while (!unique) //constantly runs while there are same elements
                                 {
                                     for (int j = 0; j < i; j++)
                                     {
                                         if (random_placement[j] == random_placement[i])
                                         {
                                             random_placement[i] = Convert.ToInt32(split_list[r.Next(split_list.Length)]);
-                                            not_unique = false;
+                                            unique = false;
                                             break;
                                         }
-                                        else not_unique = true;
+                                        else unique = true;
                                     }
                                 }
                             }
@@ -823,32 +823,32 @@ namespace testabc
                             line = read.ReadLine();
                         }
                     }
-                    mentions_uses = split_list.Length;
+                    mention_uses = split_list.Length;
                     split_list = split_list.Distinct().ToArray();
                     if (split_list.Length < 15) max_mention_tweets = split_list.Length;
                     else max_mention_tweets = 15;
 
                     if (max_mention_tweets == 15)
                     {
-                        for (int i = 0; i < 15; i++)
+                        for (int i = 0; i < max_mention_tweets; i++)
                         {
                             random_placement[i] = Convert.ToInt32(split_list[r.Next(split_list.Length)]);
                             if (i != 0)
                             {
                                 // Loops until the pick differs from every earlier pick; this needs
                                 // at least 15 distinct line numbers in the list to finish.
-                                bool not_unique = false;
-                                while (!not_unique) //constantly runs while there are same elements
+                                bool unique = false;
+                                while (!unique) //constantly runs while there are same elements
                                 {
                                     for (int j = 0; j < i; j++)
                                     {
                                         if (random_placement[j] == random_placement[i])
                                         {
                                             random_placement[i] = Convert.ToInt32(split_list[r.Next(split_list.Length)]);
-                                            not_unique = false;
+                                            unique = false;
                                             break;
                                         }
-                                        else not_unique = true;
+                                        else unique = true;
                                     }
                                 }
                             }
